@@ -1,0 +1,39 @@
+namespace Lanmetix.Droid
+{
+    internal static class MoonCycleImages
+    {
+        public static int[] MoonCycleResourceIds = new int[] {
+            Resource.Drawable.lunar_0,
+            Resource.Drawable.lunar_1,
+            Resource.Drawable.lunar_2,
+            Resource.Drawable.lunar_3,
+            Resource.Drawable.lunar_4,
+            Resource.Drawable.lunar_5,
+            Resource.Drawable.lunar_6,
+            Resource.Drawable.lunar_7,
+            Resource.Drawable.lunar_8,
+            Resource.Drawable.lunar_9,
+            Resource.Drawable.lunar_10,
+            Resource.Drawable.lunar_11,
+            Resource.Drawable.lunar_12,
+            Resource.Drawable.lunar_13,
+            Resource.Drawable.lunar_14,
+            Resource.Drawable.lunar_15,
+            Resource.Drawable.lunar_16,
+            Resource.Drawable.lunar_17,
+            Resource.Drawable.lunar_18,
+            Resource.Drawable.lunar_19,
+            Resource.Drawable.lunar_20,
+            Resource.Drawable.lunar_21,
+            Resource.Drawable.lunar_22,
+            Resource.Drawable.lunar_23,
+            Resource.Drawable.lunar_24,
+            Resource.Drawable.lunar_25,
+            Resource.Drawable.lunar_26,
+            Resource.Drawable.lunar_27,
+            Resource.Drawable.lunar_28,
+            Resource.Drawable.lunar_29,
+            Resource.Drawable.lunar_30
+        };
+    }
+}
