@@ -1,0 +1,7 @@
+// Stand-in for android.util.AttributeSet.
+namespace Android.Util
+{
+    public interface IAttributeSet : Android.Runtime.IJavaObject
+    {
+    }
+}
