@@ -1,0 +1,27 @@
+// Stand-in for java.text.SimpleDateFormat, for the patterns whose letters .NET reads alike (yyyy MM dd HH mm ss).
+using System;
+using System.Globalization;
+
+namespace Java.Text
+{
+    public class SimpleDateFormat : Java.Lang.Object
+    {
+        readonly string pattern;
+
+        public SimpleDateFormat(string pattern)
+        {
+            this.pattern = pattern;
+        }
+
+        public string Format(Java.Util.Date date)
+        {
+            return date.ToLocalDateTime().ToString(pattern, CultureInfo.InvariantCulture);
+        }
+
+        public Java.Util.Date Parse(string text)
+        {
+            var d = DateTime.ParseExact(text, pattern, CultureInfo.InvariantCulture);
+            return new Java.Util.Date(new DateTimeOffset(d).ToUnixTimeMilliseconds());
+        }
+    }
+}
