@@ -22,7 +22,6 @@ using Android.Content.Res;
 using Android.Support.V4.Content;
 using System.Runtime.Remoting;
 using Android.Util;
-using Lanmetix.Droid.Fragments.Sub;
 using Android.Support.V7.Widget;
 
 namespace Lanmetix.Droid

@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Util;
+using Lanmetix.Droid.Helpers;
 using LanmetixDataLib;
 using LanmetixDataLib.Data;
 using LanmetixDataLib.Model;

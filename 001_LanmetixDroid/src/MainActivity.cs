@@ -27,7 +27,6 @@ using LanmetixDataLib;
 
 
 
-using LanmetixDataLib.FIrebaseCallback;
 
 
 namespace Lanmetix.Droid

@@ -13,7 +13,6 @@ using Firebase.Iid;
 using Galvolia.SingleDateAndTimePickerLib.Dialogs;
 using Lanmetix.Droid.Data;
 using Lanmetix.Droid.Models;
-using Lanmetix.JobApP.SM;
 using Java.Text;
 using Newtonsoft.Json;
 using LanmetixDataLib.Model;

@@ -1890,6 +1890,300 @@ namespace Lanmetix.Droid {
 			// aapt resource value: 2131624517
 			public const int yearPicker = 2131624517;
 			
+			// aapt resource value: 2131624561
+			public const int BuyButton = 2131624561;
+			
+			// aapt resource value: 2131624562
+			public const int CalName = 2131624562;
+			
+			// aapt resource value: 2131624563
+			public const int DOBTextView1 = 2131624563;
+			
+			// aapt resource value: 2131624564
+			public const int DescriptionText = 2131624564;
+			
+			// aapt resource value: 2131624565
+			public const int EndDate = 2131624565;
+			
+			// aapt resource value: 2131624566
+			public const int F_date_info = 2131624566;
+			
+			// aapt resource value: 2131624567
+			public const int F_end_info = 2131624567;
+			
+			// aapt resource value: 2131624568
+			public const int F_festival_info = 2131624568;
+			
+			// aapt resource value: 2131624569
+			public const int F_start_info = 2131624569;
+			
+			// aapt resource value: 2131624570
+			public const int Fcard_info = 2131624570;
+			
+			// aapt resource value: 2131624571
+			public const int FestivalrecyclerView = 2131624571;
+			
+			// aapt resource value: 2131624572
+			public const int HeadingText = 2131624572;
+			
+			// aapt resource value: 2131624573
+			public const int ImportCalBtn = 2131624573;
+			
+			// aapt resource value: 2131624574
+			public const int NumberOfMonthToImport = 2131624574;
+			
+			// aapt resource value: 2131624575
+			public const int PhoneNumberEditText = 2131624575;
+			
+			// aapt resource value: 2131624576
+			public const int StartCalBtn = 2131624576;
+			
+			// aapt resource value: 2131624577
+			public const int StartCalName = 2131624577;
+			
+			// aapt resource value: 2131624578
+			public const int StartDate = 2131624578;
+			
+			// aapt resource value: 2131624579
+			public const int a = 2131624579;
+			
+			// aapt resource value: 2131624580
+			public const int actSettLocAutoComplete = 2131624580;
+			
+			// aapt resource value: 2131624581
+			public const int appprofilelayout = 2131624581;
+			
+			// aapt resource value: 2131624582
+			public const int avani = 2131624582;
+			
+			// aapt resource value: 2131624583
+			public const int btnSignup = 2131624583;
+			
+			// aapt resource value: 2131624584
+			public const int buttonLayoutStatus = 2131624584;
+			
+			// aapt resource value: 2131624585
+			public const int buttonSyncOneMonth = 2131624585;
+			
+			// aapt resource value: 2131624586
+			public const int buttonSyncOneYear = 2131624586;
+			
+			// aapt resource value: 2131624587
+			public const int buttonSyncSixMonths = 2131624587;
+			
+			// aapt resource value: 2131624588
+			public const int buttonSyncThreeMonths = 2131624588;
+			
+			// aapt resource value: 2131624589
+			public const int buttonVerify = 2131624589;
+			
+			// aapt resource value: 2131624590
+			public const int buttonpurchase = 2131624590;
+			
+			// aapt resource value: 2131624591
+			public const int calendarView1 = 2131624591;
+			
+			// aapt resource value: 2131624592
+			public const int cardLayout = 2131624592;
+			
+			// aapt resource value: 2131624593
+			public const int cateGoryName = 2131624593;
+			
+			// aapt resource value: 2131624594
+			public const int confirmPassword = 2131624594;
+			
+			// aapt resource value: 2131624595
+			public const int content_frame = 2131624595;
+			
+			// aapt resource value: 2131624596
+			public const int date = 2131624596;
+			
+			// aapt resource value: 2131624597
+			public const int dateedittext1 = 2131624597;
+			
+			// aapt resource value: 2131624598
+			public const int datemsg = 2131624598;
+			
+			// aapt resource value: 2131624599
+			public const int datemsgnew = 2131624599;
+			
+			// aapt resource value: 2131624600
+			public const int day = 2131624600;
+			
+			// aapt resource value: 2131624601
+			public const int editText1 = 2131624601;
+			
+			// aapt resource value: 2131624602
+			public const int emailEditText = 2131624602;
+			
+			// aapt resource value: 2131624603
+			public const int emailedittext1 = 2131624603;
+			
+			// aapt resource value: 2131624604
+			public const int fesivals = 2131624604;
+			
+			// aapt resource value: 2131624605
+			public const int forgotProgressBar = 2131624605;
+			
+			// aapt resource value: 2131624606
+			public const int fullnameedittext1 = 2131624606;
+			
+			// aapt resource value: 2131624607
+			public const int headerinside = 2131624607;
+			
+			// aapt resource value: 2131624608
+			public const int headerinside1 = 2131624608;
+			
+			// aapt resource value: 2131624609
+			public const int imgProfilePic = 2131624609;
+			
+			// aapt resource value: 2131624610
+			public const int imgRight = 2131624610;
+			
+			// aapt resource value: 2131624611
+			public const int imgleft = 2131624611;
+			
+			// aapt resource value: 2131624612
+			public const int introlinsuper = 2131624612;
+			
+			// aapt resource value: 2131624613
+			public const int isLocMan = 2131624613;
+			
+			// aapt resource value: 2131624614
+			public const int isLocManText = 2131624614;
+			
+			// aapt resource value: 2131624615
+			public const int language = 2131624615;
+			
+			// aapt resource value: 2131624616
+			public const int linearLayout1 = 2131624616;
+			
+			// aapt resource value: 2131624617
+			public const int linearLayoutInApp = 2131624617;
+			
+			// aapt resource value: 2131624618
+			public const int ll_day = 2131624618;
+			
+			// aapt resource value: 2131624619
+			public const int llayout = 2131624619;
+			
+			// aapt resource value: 2131624620
+			public const int llgrouped = 2131624620;
+			
+			// aapt resource value: 2131624621
+			public const int month = 2131624621;
+			
+			// aapt resource value: 2131624622
+			public const int nakshatra = 2131624622;
+			
+			// aapt resource value: 2131624623
+			public const int nametext12 = 2131624623;
+			
+			// aapt resource value: 2131624624
+			public const int nametxt1 = 2131624624;
+			
+			// aapt resource value: 2131624625
+			public const int nested_main_layout = 2131624625;
+			
+			// aapt resource value: 2131624626
+			public const int newPasswordEditText = 2131624626;
+			
+			// aapt resource value: 2131624627
+			public const int panguni = 2131624627;
+			
+			// aapt resource value: 2131624628
+			public const int passwordEditText1 = 2131624628;
+			
+			// aapt resource value: 2131624629
+			public const int phoneNumber = 2131624629;
+			
+			// aapt resource value: 2131624630
+			public const int phoneedittext1 = 2131624630;
+			
+			// aapt resource value: 2131624631
+			public const int profile_image = 2131624631;
+			
+			// aapt resource value: 2131624632
+			public const int profilefab = 2131624632;
+			
+			// aapt resource value: 2131624633
+			public const int recyclerCategories = 2131624633;
+			
+			// aapt resource value: 2131624634
+			public const int relEventLayout = 2131624634;
+			
+			// aapt resource value: 2131624635
+			public const int saveButton = 2131624635;
+			
+			// aapt resource value: 2131624636
+			public const int settingSaveBtn = 2131624636;
+			
+			// aapt resource value: 2131624637
+			public const int settlayout = 2131624637;
+			
+			// aapt resource value: 2131624638
+			public const int snackbarLocation = 2131624638;
+			
+			// aapt resource value: 2131624639
+			public const int spSetLocation = 2131624639;
+			
+			// aapt resource value: 2131624640
+			public const int spinner_lang = 2131624640;
+			
+			// aapt resource value: 2131624641
+			public const int sravana = 2131624641;
+			
+			// aapt resource value: 2131624642
+			public const int sukla_paksham = 2131624642;
+			
+			// aapt resource value: 2131624643
+			public const int switch_prg_bar = 2131624643;
+			
+			// aapt resource value: 2131624644
+			public const int syncEndDate = 2131624644;
+			
+			// aapt resource value: 2131624645
+			public const int syncHistoryLin = 2131624645;
+			
+			// aapt resource value: 2131624646
+			public const int syncStartDate = 2131624646;
+			
+			// aapt resource value: 2131624647
+			public const int thrayodasi = 2131624647;
+			
+			// aapt resource value: 2131624648
+			public const int timeedittext1 = 2131624648;
+			
+			// aapt resource value: 2131624649
+			public const int tithi = 2131624649;
+			
+			// aapt resource value: 2131624650
+			public const int toolbarr = 2131624650;
+			
+			// aapt resource value: 2131624651
+			public const int tvfirstday = 2131624651;
+			
+			// aapt resource value: 2131624652
+			public const int tvfirstgrid = 2131624652;
+			
+			// aapt resource value: 2131624653
+			public const int tvsecondDay = 2131624653;
+			
+			// aapt resource value: 2131624654
+			public const int wbtns = 2131624654;
+			
+			// aapt resource value: 2131624655
+			public const int wizard_button_next = 2131624655;
+			
+			// aapt resource value: 2131624656
+			public const int wizard_button_previous = 2131624656;
+			
+			// aapt resource value: 2131624657
+			public const int wpager = 2131624657;
+			
+			// aapt resource value: 2131624658
+			public const int year = 2131624658;
+			
 			static Id() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

@@ -3,12 +3,8 @@
 namespace Lanmetix.Droid {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
-		static Resource() {
-			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-		}
 		
 		private Resource() {
 		}
@@ -29,6 +25,21 @@ namespace Lanmetix.Droid {
 			
 			// aapt resource value: 0x7f110004
 			public const int top_menus = 2131820548;
+			
+			// aapt resource value: 0x7f110005
+			public const int CalPurchage = 2131820549;
+			
+			// aapt resource value: 0x7f110006
+			public const int itemlist = 2131820550;
+			
+			// aapt resource value: 0x7f110007
+			public const int main = 2131820551;
+			
+			// aapt resource value: 0x7f110008
+			public const int menu = 2131820552;
+			
+			// aapt resource value: 0x7f110009
+			public const int sync_history_menu = 2131820553;
 			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -555,6 +566,72 @@ namespace Lanmetix.Droid {
 			
 			// aapt resource value: 0x7f0300ab
 			public const int wizarMainLayout = 2130903211;
+			
+			// aapt resource value: 0x7f0300ac
+			public const int CalEventStartActivity = 2130903212;
+			
+			// aapt resource value: 0x7f0300ad
+			public const int CalInAppBuyActivity = 2130903213;
+			
+			// aapt resource value: 0x7f0300ae
+			public const int CalSyncMonthsSelectionActivity = 2130903214;
+			
+			// aapt resource value: 0x7f0300af
+			public const int DateSelection = 2130903215;
+			
+			// aapt resource value: 0x7f0300b0
+			public const int FestivalCardView = 2130903216;
+			
+			// aapt resource value: 0x7f0300b1
+			public const int FestivalCardViewActivity = 2130903217;
+			
+			// aapt resource value: 0x7f0300b2
+			public const int ForgotPasswordActivity = 2130903218;
+			
+			// aapt resource value: 0x7f0300b3
+			public const int Graham_Main = 2130903219;
+			
+			// aapt resource value: 0x7f0300b4
+			public const int InPieces = 2130903220;
+			
+			// aapt resource value: 0x7f0300b5
+			public const int LangLayout = 2130903221;
+			
+			// aapt resource value: 0x7f0300b6
+			public const int NewPassword = 2130903222;
+			
+			// aapt resource value: 0x7f0300b7
+			public const int Registration = 2130903223;
+			
+			// aapt resource value: 0x7f0300b8
+			public const int SelectedCal = 2130903224;
+			
+			// aapt resource value: 0x7f0300b9
+			public const int StartEventCal = 2130903225;
+			
+			// aapt resource value: 0x7f0300ba
+			public const int SyncHistoryActivity = 2130903226;
+			
+			// aapt resource value: 0x7f0300bb
+			public const int VerifyOtp = 2130903227;
+			
+			// aapt resource value: 0x7f0300bc
+			public const int VerifyUser = 2130903228;
+			
+			// aapt resource value: 0x7f0300bd
+			public const int card_view_item = 2130903229;
+			
+			// aapt resource value: 0x7f0300be
+			public const int day_screen_item_v2 = 2130903230;
+			
+			// aapt resource value: 0x7f0300bf
+			public const int day_screen_scroll_item_grid = 2130903231;
+			
+			// aapt resource value: 0x7f0300c0
+			public const int profilelayout = 2130903232;
+			
+			// aapt resource value: 0x7f0300c1
+			public const int sett_frag = 2130903233;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -3597,6 +3597,51 @@ namespace Lanmetix.Droid {
 			
 			// aapt resource value: 0x7f090358
 			public const int write_calender = 2131297112;
+			
+			// aapt resource value: 0x7f0904ac
+			public const int CalBuynPay = 2131297452;
+			
+			// aapt resource value: 0x7f0904ad
+			public const int CalInApp1Month = 2131297453;
+			
+			// aapt resource value: 0x7f0904ae
+			public const int CalInAppBuyTitle = 2131297454;
+			
+			// aapt resource value: 0x7f0904af
+			public const int CalOneMonth = 2131297455;
+			
+			// aapt resource value: 0x7f0904b0
+			public const int CalSixMonth = 2131297456;
+			
+			// aapt resource value: 0x7f0904b1
+			public const int CalThreeMonth = 2131297457;
+			
+			// aapt resource value: 0x7f0904b2
+			public const int CalTwelveMonth = 2131297458;
+			
+			// aapt resource value: 0x7f0904b3
+			public const int Calsync = 2131297459;
+			
+			// aapt resource value: 0x7f0904b4
+			public const int GoogleTimezoneAPIKey = 2131297460;
+			
+			// aapt resource value: 0x7f0904b5
+			public const int InAppMarketError = 2131297461;
+			
+			// aapt resource value: 0x7f0904b6
+			public const int NoSelectionMsg = 2131297462;
+			
+			// aapt resource value: 0x7f0904b7
+			public const int location_permission_denied = 2131297463;
+			
+			// aapt resource value: 0x7f0904b8
+			public const int location_permission_rationale = 2131297464;
+			
+			// aapt resource value: 0x7f0904b9
+			public const int notification_channel_name = 2131297465;
+			
+			// aapt resource value: 0x7f0904ba
+			public const int notification_description = 2131297466;
 		}
 	}
 }

@@ -14,6 +14,24 @@ global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 }
 private Style() {
 }
+
+			// aapt resource value: 0x7f0f0000
+			public const int AppTheme_Dialog_Alert = 2131689472;
+
+			// aapt resource value: 0x7f0f0001
+			public const int HockeyApp_ButtonStyle = 2131689473;
+
+			// aapt resource value: 0x7f0f0002
+			public const int HockeyApp_EditTextStyle = 2131689474;
+
+			// aapt resource value: 0x7f0f0003
+			public const int HockeyApp_SingleLineInputStyle = 2131689475;
+
+			// aapt resource value: 0x7f0f0004
+			public const int MySpinnerDatePickerStyle = 2131689476;
+
+			// aapt resource value: 0x7f0f0005
+			public const int SplishStyle = 2131689477;
 }
 		
 		public class Xml {

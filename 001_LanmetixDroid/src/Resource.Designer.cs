@@ -287,12 +287,198 @@ namespace Lanmetix.Droid
 			// aapt resource value: 0x7f100015
 			public const int places_array1 = 2131755021;
 
+			// aapt resource value: 0x7f100010
+			public const int locationsNew = 2131755024;
+
 			static Array()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 
 			private Array()
+			{
+			}
+		}
+
+		public class Color
+		{
+			// aapt resource value: 0x7f0b0000
+			public const int colorPrimaryDark = 2131427328;
+
+			// aapt resource value: 0x7f0b0001
+			public const int hockeyapp_background_header = 2131427329;
+
+			// aapt resource value: 0x7f0b0002
+			public const int hockeyapp_background_light = 2131427330;
+
+			// aapt resource value: 0x7f0b0003
+			public const int hockeyapp_background_white = 2131427331;
+
+			// aapt resource value: 0x7f0b0004
+			public const int hockeyapp_button_background = 2131427332;
+
+			// aapt resource value: 0x7f0b0005
+			public const int hockeyapp_button_background_pressed = 2131427333;
+
+			// aapt resource value: 0x7f0b0006
+			public const int hockeyapp_button_background_selected = 2131427334;
+
+			// aapt resource value: 0x7f0b0007
+			public const int hockeyapp_text_black = 2131427335;
+
+			// aapt resource value: 0x7f0b0008
+			public const int hockeyapp_text_light = 2131427336;
+
+			// aapt resource value: 0x7f0b0009
+			public const int hockeyapp_text_normal = 2131427337;
+
+			// aapt resource value: 0x7f0b000a
+			public const int hockeyapp_text_white = 2131427338;
+
+			// aapt resource value: 0x7f0b000b
+			public const int splashHeaderText = 2131427339;
+
+			static Color()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+
+			private Color()
+			{
+			}
+		}
+
+		public class Drawable
+		{
+			// aapt resource value: 0x7f020000
+			public const int CalHeaderColor = 2130837504;
+
+			// aapt resource value: 0x7f020001
+			public const int backgrd = 2130837505;
+
+			// aapt resource value: 0x7f020002
+			public const int customshape2 = 2130837506;
+
+			// aapt resource value: 0x7f020003
+			public const int customshape3 = 2130837507;
+
+			// aapt resource value: 0x7f020004
+			public const int hockeyapp_btn_background = 2130837508;
+
+			// aapt resource value: 0x7f020005
+			public const int icon = 2130837509;
+
+			// aapt resource value: 0x7f020006
+			public const int layer_list_foreground = 2130837510;
+
+			// aapt resource value: 0x7f020007
+			public const int lunar_0 = 2130837511;
+
+			// aapt resource value: 0x7f020008
+			public const int lunar_1 = 2130837512;
+
+			// aapt resource value: 0x7f020009
+			public const int lunar_10 = 2130837513;
+
+			// aapt resource value: 0x7f02000a
+			public const int lunar_11 = 2130837514;
+
+			// aapt resource value: 0x7f02000b
+			public const int lunar_12 = 2130837515;
+
+			// aapt resource value: 0x7f02000c
+			public const int lunar_13 = 2130837516;
+
+			// aapt resource value: 0x7f02000d
+			public const int lunar_14 = 2130837517;
+
+			// aapt resource value: 0x7f02000e
+			public const int lunar_15 = 2130837518;
+
+			// aapt resource value: 0x7f02000f
+			public const int lunar_16 = 2130837519;
+
+			// aapt resource value: 0x7f020010
+			public const int lunar_17 = 2130837520;
+
+			// aapt resource value: 0x7f020011
+			public const int lunar_18 = 2130837521;
+
+			// aapt resource value: 0x7f020012
+			public const int lunar_19 = 2130837522;
+
+			// aapt resource value: 0x7f020013
+			public const int lunar_2 = 2130837523;
+
+			// aapt resource value: 0x7f020014
+			public const int lunar_20 = 2130837524;
+
+			// aapt resource value: 0x7f020015
+			public const int lunar_21 = 2130837525;
+
+			// aapt resource value: 0x7f020016
+			public const int lunar_22 = 2130837526;
+
+			// aapt resource value: 0x7f020017
+			public const int lunar_23 = 2130837527;
+
+			// aapt resource value: 0x7f020018
+			public const int lunar_24 = 2130837528;
+
+			// aapt resource value: 0x7f020019
+			public const int lunar_25 = 2130837529;
+
+			// aapt resource value: 0x7f02001a
+			public const int lunar_26 = 2130837530;
+
+			// aapt resource value: 0x7f02001b
+			public const int lunar_27 = 2130837531;
+
+			// aapt resource value: 0x7f02001c
+			public const int lunar_28 = 2130837532;
+
+			// aapt resource value: 0x7f02001d
+			public const int lunar_29 = 2130837533;
+
+			// aapt resource value: 0x7f02001e
+			public const int lunar_3 = 2130837534;
+
+			// aapt resource value: 0x7f02001f
+			public const int lunar_30 = 2130837535;
+
+			// aapt resource value: 0x7f020020
+			public const int lunar_4 = 2130837536;
+
+			// aapt resource value: 0x7f020021
+			public const int lunar_5 = 2130837537;
+
+			// aapt resource value: 0x7f020022
+			public const int lunar_6 = 2130837538;
+
+			// aapt resource value: 0x7f020023
+			public const int lunar_7 = 2130837539;
+
+			// aapt resource value: 0x7f020024
+			public const int lunar_8 = 2130837540;
+
+			// aapt resource value: 0x7f020025
+			public const int lunar_9 = 2130837541;
+
+			// aapt resource value: 0x7f020026
+			public const int notification_icon_background = 2130837542;
+
+			// aapt resource value: 0x7f020027
+			public const int profile = 2130837543;
+
+			// aapt resource value: 0x7f020028
+			public const int you = 2130837544;
+
+			static Drawable()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+
+			private Drawable()
 			{
 			}
 		}

@@ -26,6 +26,7 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using LanmetixDataLib.Data;
+using LanmetixDataLib.Helpers;
 using LanmetixDataLib.Model;
 using Newtonsoft.Json;
 using Lanmetix.Droid.Adapters;

@@ -20,7 +20,6 @@ using Android.Gms.Ads.Formats;
 using Android.Views.InputMethods;
 using Xamarin.InAppBilling;
 using Android.Telephony;
-using LanmetixDataLib.Utils;
 
 namespace Lanmetix.Droid.IncludeCalWidget
 {

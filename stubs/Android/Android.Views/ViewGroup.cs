@@ -1,5 +1,6 @@
-// Stand-in for android.view.ViewGroup.
+// Stand-in for android.view.ViewGroup: a view holding child views.
 using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
@@ -8,10 +9,43 @@ namespace Android.Views
 {
     public class ViewGroup : View
     {
+        readonly List<View> children = new List<View>();
+
         public ViewGroup(Context context) : base(context) { }
 
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public int ChildCount => children.Count;
+
+        public View GetChildAt(int index) => children[index];
+
+        public virtual void AddView(View child)
+        {
+            child.Parent?.RemoveView(child);
+            child.Parent = this;
+            children.Add(child);
+        }
+
+        public virtual void RemoveView(View view)
+        {
+            if (children.Remove(view))
+                view.Parent = null;
+        }
+
+        public virtual void RemoveAllViews()
+        {
+            foreach (var child in children.ToArray())
+                RemoveView(child);
+        }
+
+        internal override View Find(int id)
+        {
+            var found = base.Find(id);
+            for (int i = 0; found == null && i < children.Count; i++)
+                found = children[i].Find(id);
+            return found;
+        }
     }
 }

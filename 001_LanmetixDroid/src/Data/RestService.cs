@@ -1,0 +1,6 @@
+namespace Lanmetix.Droid.Data
+{
+    public class RestService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using SQLite;
+
+namespace LanmetixDataLib.Interface
+{
+    public interface ISQLite
+    {
+        SQLiteConnection GetConnection();
+    }
+}

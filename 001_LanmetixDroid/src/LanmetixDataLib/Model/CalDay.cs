@@ -1,0 +1,19 @@
+using System;
+using SQLite;
+
+namespace LanmetixDataLib.Model
+{
+    public class CalDay
+    {
+        [PrimaryKey, AutoIncrement]
+        public int ID { get; set; }
+        [Indexed]
+        public string Day { get; set; }
+        public double Lat { get; set; }
+        public double Lng { get; set; }
+        public double Timezone { get; set; }
+        public string DayJson { get; set; }
+        public DateTime CreatedDate { get; set; }
+        public DateTime ModifiedDate { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for android.app.Service's start flags.
+namespace Android.App
+{
+    [System.Flags]
+    public enum StartCommandFlags
+    {
+        Redelivery = 1,
+        Retry = 2,
+    }
+}

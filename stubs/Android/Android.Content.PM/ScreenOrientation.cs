@@ -1,0 +1,9 @@
+// Stand-in for android.content.pm.ActivityInfo's screen orientations.
+namespace Android.Content.PM
+{
+    public enum ScreenOrientation
+    {
+        Unspecified = -1,
+        Portrait = 1,
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for android.content.Context's bind flags.
+using System;
+
+namespace Android.Content
+{
+    [Flags]
+    public enum Bind
+    {
+        AutoCreate = 1,
+    }
+}

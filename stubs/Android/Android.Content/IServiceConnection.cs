@@ -1,0 +1,12 @@
+// Stand-in for android.content.ServiceConnection.
+using Android.OS;
+
+namespace Android.Content
+{
+    public interface IServiceConnection : Android.Runtime.IJavaObject
+    {
+        void OnServiceConnected(ComponentName name, IBinder service);
+
+        void OnServiceDisconnected(ComponentName name);
+    }
+}

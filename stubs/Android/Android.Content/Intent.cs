@@ -1,0 +1,44 @@
+// Stand-in for android.content.Intent: an explicit activity/service type or an action, with extras.
+using System;
+using System.Collections.Generic;
+
+namespace Android.Content
+{
+    public class Intent : Java.Lang.Object
+    {
+        public const string ActionMain = "android.intent.action.MAIN";
+        public const string CategoryHome = "android.intent.category.HOME";
+
+        readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+
+        public Intent() { }
+
+        public Intent(string action) { Action = action; }
+
+        public Intent(Context packageContext, Type type) { Component = type; }
+
+        public Type Component { get; }
+
+        public string Action { get; set; }
+
+        public ActivityFlags Flags { get; private set; }
+
+        public Intent AddCategory(string category) => this;
+
+        public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
+
+        public Intent PutExtra(string name, string value) => Put(name, value);
+
+        public Intent PutExtra(string name, int value) => Put(name, value);
+
+        public Intent PutExtra(string name, string[] value) => Put(name, value);
+
+        Intent Put(string name, object value) { extras[name] = value; return this; }
+
+        public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
+
+        public string[] GetStringArrayExtra(string name) => extras.TryGetValue(name, out var v) ? v as string[] : null;
+
+        public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for android.os.Build: the device runs a fixed recent Android level.
+namespace Android.OS
+{
+    public static class Build
+    {
+        public static class VERSION
+        {
+            public static BuildVersionCodes SdkInt => BuildVersionCodes.O;
+        }
+    }
+
+    public enum BuildVersionCodes
+    {
+        Kitkat = 19,
+        Lollipop = 21,
+        M = 23,
+        N = 24,
+        O = 26,
+    }
+}

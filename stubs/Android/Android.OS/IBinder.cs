@@ -1,0 +1,7 @@
+// Stand-in for android.os.IBinder.
+namespace Android.OS
+{
+    public interface IBinder : Android.Runtime.IJavaObject
+    {
+    }
+}

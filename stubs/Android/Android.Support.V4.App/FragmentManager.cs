@@ -1,0 +1,49 @@
+// Stand-in for the support library's FragmentManager: the activity's added fragments and its back stack of transactions.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Android.Support.V4.App
+{
+    public class FragmentManager : Java.Lang.Object
+    {
+        readonly FragmentActivity activity;
+        internal readonly List<Fragment> Added = new List<Fragment>();
+        readonly Stack<Action> backStack = new Stack<Action>();
+
+        internal FragmentManager(FragmentActivity activity) { this.activity = activity; }
+
+        public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
+
+        public void PopBackStack() => Android.App.ActivityThread.Post(() => PopBackStackImmediate());
+
+        public bool PopBackStackImmediate()
+        {
+            if (backStack.Count == 0)
+                return false;
+            backStack.Pop()();
+            return true;
+        }
+
+        internal void MoveAll(int state)
+        {
+            foreach (var f in Added.ToList())
+                f.MoveTo(activity, state);
+        }
+
+        internal void Add(Fragment f, int containerId)
+        {
+            f.ContainerId = containerId;
+            Added.Add(f);
+            f.MoveTo(activity, activity.State);
+        }
+
+        internal void Remove(Fragment f)
+        {
+            Added.Remove(f);
+            f.MoveTo(activity, 0);
+        }
+
+        internal void PushBack(Action undo) => backStack.Push(undo);
+    }
+}

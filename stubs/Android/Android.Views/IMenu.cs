@@ -1,0 +1,10 @@
+// Stand-in for android.view.Menu.
+namespace Android.Views
+{
+    public interface IMenu : Android.Runtime.IJavaObject
+    {
+        int Size();
+
+        IMenuItem GetItem(int index);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for android.view.WindowManager.LayoutParams' soft input modes.
+using System;
+
+namespace Android.Views
+{
+    [Flags]
+    public enum SoftInput
+    {
+        StateUnspecified = 0,
+        StateHidden = 2,
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for android.widget.FrameLayout.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+    public class FrameLayout : ViewGroup
+    {
+        public FrameLayout(Context context) : base(context) { }
+
+        public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
+
+        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,37 @@
+// Stand-in for android.widget.TextView: its text and hint, and TextChanged when the text is set.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Text;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+    public class TextView : View
+    {
+        string text = "";
+
+        public TextView(Context context) : base(context) { }
+
+        public TextView(Context context, IAttributeSet attrs) : base(context, attrs) { }
+
+        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public string Text
+        {
+            get => text;
+            set
+            {
+                text = value ?? "";
+                TextChanged?.Invoke(this, new TextChangedEventArgs(text));
+            }
+        }
+
+        public string Hint { get; set; }
+
+        public event EventHandler<TextChangedEventArgs> TextChanged;
+
+        internal override string Describe() => Text == "" && Hint != null ? $"\"\" (hint \"{Hint}\")" : $"\"{Text}\"";
+    }
+}
