@@ -1,0 +1,28 @@
+// Stand-in for Android.Runtime.RegisterAttribute: the Java name (and signature, connector) of a bound member.
+using System;
+
+namespace Android.Runtime
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class RegisterAttribute : Attribute
+    {
+        public RegisterAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public RegisterAttribute(string name, string signature, string connector) : this(name)
+        {
+            Signature = signature;
+            Connector = connector;
+        }
+
+        public string Name { get; }
+
+        public string Signature { get; }
+
+        public string Connector { get; }
+
+        public bool DoNotGenerateAcw { get; set; }
+    }
+}
