@@ -12,13 +12,14 @@ namespace Android.Runtime
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UpdateIdValues()
         {
-            if (done)
-                return;
-            done = true;
             var resource = new StackFrame(1).GetMethod().DeclaringType;
             while (resource.IsNested)
                 resource = resource.DeclaringType;
-            resource.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null);
+            var update = resource.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static);
+            if (done || update == null)
+                return;
+            done = true;
+            update.Invoke(null, null);
         }
     }
 }
