@@ -30,6 +30,7 @@ namespace Lanmetix.Tests
             LibManager.Instance.GetUSDB().SaveItem(new UserSettings { Location = "Hyderabad", TzName = "Asia/Kolkata", TimeZone = 5.5 });
             new Device.Device(data);
             Assert.IsType<MainDrawerActivity>(ActivityThread.Top);
+            Directory.Delete(data, true);
         }
     }
 }

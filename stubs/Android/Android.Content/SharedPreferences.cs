@@ -75,7 +75,7 @@ namespace Android.Content
                     new XElement("map", prefs.values.Select(v => v.Value is string s
                         ? new XElement("string", new XAttribute("name", v.Key), s)
                         : new XElement(v.Value is bool ? "boolean" : v.Value is int ? "int" : "float",
-                            new XAttribute("name", v.Key), System.Convert.ToString(v.Value, CultureInfo.InvariantCulture).ToLowerInvariant()))).Save(prefs.file);
+                            new XAttribute("name", v.Key), new XAttribute("value", System.Convert.ToString(v.Value, CultureInfo.InvariantCulture).ToLowerInvariant())))).Save(prefs.file);
                 }
                 return true;
             }
