@@ -30,6 +30,8 @@ namespace Android.Views
 
         public ViewGroup Parent { get; internal set; }
 
+        public TextAlignment TextAlignment { get; set; }
+
         public Resources Resources => Context.Resources;
 
         public event EventHandler Click;
@@ -48,6 +50,11 @@ namespace Android.Views
             LongClick?.Invoke(this, e);
             return LongClick != null && e.Handled;
         }
+
+        // Nothing is drawn: backgrounds are not kept.
+        public void SetBackgroundResource(int resid) { }
+
+        public void SetBackgroundColor(Android.Graphics.Color color) { }
 
         public bool Post(Action action)
         {

@@ -32,6 +32,8 @@ namespace Android.Widget
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
 
+        public void SetTextColor(Android.Graphics.Color color) { }
+
         internal override string Describe() => Text == "" && Hint != null ? $"\"\" (hint \"{Hint}\")" : $"\"{Text}\"";
     }
 }
