@@ -346,14 +346,14 @@ namespace TELCalender
             int tit_sec = tit_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(tithi_num)), tit_time);
 
-            if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num) % 30 > 1)
+            if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num + 30) % 30 > 1)
             {
                 var tithi_num_1 = tithi_num + 1;
                 var degrees_left_1 = tithi_num_1 * 12 - moon_phase;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
                 var deg_hr1 = deg_fr_delta_t1 * 24;
                 var tit_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
-                result.Add(Convert.ToInt32(Math.Floor(tithi_num_1)), tit_time1);
+                result.Add(Convert.ToInt32(Math.Floor((tithi_num_1 - 1) % 30 + 1)), tit_time1);
             }
             return result;
         }
@@ -418,7 +418,7 @@ namespace TELCalender
                 var longitude = Math.Abs(this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27));
                 var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24 + this.Time_zone);
-                var nak_num = nakshatra_no_1 % 27;
+                var nak_num = (nakshatra_no_1 - 1) % 27 + 1;
                 result.Add(Convert.ToInt32(Math.Floor(nak_num)), nak_time_1);
             }
             this.reset_ayanamsa_mode();
@@ -464,14 +464,14 @@ namespace TELCalender
             var julday = this.gregorien_to_jd(dt_ut);
             var rise = this.get_sun_rise_jd(julday, place);
             var sum_of_longitudes = ((this.get_lunar_longitude(rise) - eph.swe_get_ayanamsa_ut(rise)) % 360 + (this.get_solar_longitude(rise) - eph.swe_get_ayanamsa_ut(rise)) % 360) % 360;
-            var total = sum_of_longitudes;
+            var total = (sum_of_longitudes + 360) % 360;
             var yog = Math.Ceiling(total * 27 / 360);
             var rise_state = yog * 360 / 27;
             var degrees_left = rise_state - total;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
             var solar_longDiffs = offsets.Select(t => (this.get_solar_longitude(rise + t) - this.get_solar_longitude(rise)) % 360).ToArray().Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first + second).Select(t => t).ToArray();
+            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
             var motion = peria;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var deg_hr = deg_fr_delta_t * 24;
@@ -480,15 +480,15 @@ namespace TELCalender
             var lunar = (this.get_lunar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
             var solar = (this.get_solar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
             var paeri = (lunar + solar) % 360;
-            if ((Math.Ceiling(paeri * 27 / 360) - yog) % 27 > 1)
+            if ((Math.Ceiling((paeri + 360) % 360 * 27 / 360) - yog + 27) % 27 > 1)
             {
                 var yog_no = yog + 1;
                 var yog_state = yog_no * 360 / 27;
-                var degrees_left_1 = yog_no * 13 - total;
+                var degrees_left_1 = yog_state - total;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
                 var deg_hr1 = deg_fr_delta_t1 * 24;
                 var yog_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
-                result.Add(Convert.ToInt32(Math.Floor(yog_no)), yog_time1);
+                result.Add(Convert.ToInt32(Math.Floor((yog_no - 1) % 27 + 1)), yog_time1);
             }
             this.reset_ayanamsa_mode();
             return result;
@@ -518,7 +518,7 @@ namespace TELCalender
             var sol_long_1 = this.get_solar_longitude(rise + 1);
             var lun_long_1 = this.get_lunar_longitude(rise + 1);
             var lunisolar_komboo = ((lun_long_1 > sol_long_1) ? (lun_long_1 - sol_long_1) % 360 : (lun_long_1 + 360 - sol_long_1) % 360) / 6;
-            if ((Math.Ceiling(lunisolar_komboo) - km_num) % 60 > 1)
+            if ((Math.Ceiling(lunisolar_komboo) - km_num + 60) % 60 > 1)
             {
                 var km_num_1 = km_num + 1;
                 var rise_stat_1 = km_num_1 * 6;
@@ -526,7 +526,7 @@ namespace TELCalender
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, actions);
                 var deg_hr1 = deg_fr_delta_t1 * 24;
                 var kara_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
-                result.Add(Convert.ToInt32(Math.Floor(km_num_1)), kara_time1);
+                result.Add(Convert.ToInt32(Math.Floor((km_num_1 - 1) % 60 + 1)), kara_time1);
             }
             return result;
         }
@@ -1274,7 +1274,7 @@ namespace TELCalender
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
-                row.No = Math.Abs((navatithi_index[i + 1] + kar_no) % 60);
+                row.No = Math.Abs((navatithi_index[i + 1] + kar_no + 60) % 60);
                 if (row.No == 0)
                 {
                     row.No = 60;
@@ -1387,27 +1387,27 @@ namespace TELCalender
             var rise = this.OneDayReps.sun_rise;
             this.OneDayReps.lunar_longitude_day = this.get_lunar_longitude(rise);
             var sum_of_longitudes = ((this.OneDayReps.lunar_longitude_day - this.OneDayReps.ayanamasa_ut) % 360 + (this.get_solar_longitude(rise) - this.OneDayReps.ayanamasa_ut) % 360) % 360;
-            var total = sum_of_longitudes;
+            var total = (sum_of_longitudes + 360) % 360;
             var yog = Math.Ceiling(total * 27 / 360);
             var rise_state = yog * 360 / 27;
             var degrees_left = total;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
             var solar_longDiffs = this.OneDayReps.solar_long_diff.Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first + second).Select(t => t).ToArray();
+            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
             var motion = peria;
             var datas_c = peria;
             var datas_x = offsets.ToArray();
             var navayog_index = new int[] { -4, -3, -2, -1, 0, 1, 2, 3 };
             var time_part = (from i in navayog_index
-                             let nt_calcs = this.inverse_lagrange(datas_x, datas_c, ((yog + i) % 27 == 0 ? 27 : (yog + i) % 27) * 360 / 27 - total)
+                             let nt_calcs = this.inverse_lagrange(datas_x, datas_c, (yog + i) * 360 / 27 - total)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
             List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
-                row.No = Math.Abs((navayog_index[(i + 1)] + Convert.ToInt32(yog)) % 27);
+                row.No = Math.Abs((navayog_index[(i + 1)] + Convert.ToInt32(yog) + 27) % 27);
                 if (row.No == 0)
                 {
                     row.No = 27;
