@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+using TELCalender;
+using Xunit;
+
+namespace Lanmetix.Tests
+{
+    public class TELCalenderTests
+    {
+        // Hyderabad as the app passes a place: {longitude, latitude, altitude}, zone in hours
+        static Calinterface Hyderabad() => new Calinterface(new double[] { 78.4867, 17.385, 0 }, 5.5, "");
+
+        static List<OneDayKalams> Key(IEnumerable<OneDayKalamsByKey> day, char key) => day.Single(k => k.key == key).onedaykalams;
+
+        static int AtSunrise(IEnumerable<OneDayKalamsByKey> day, char key)
+        {
+            double rise = Key(day, 'L').Single(k => k.No == 81).start;
+            return Key(day, key).Single(k => k.start <= rise && rise < k.end).No;
+        }
+
+        [Fact]
+        public void OneDayJsonOfAFullMoon()
+        {
+            // 2024-04-23, Chaitra Purnima, Chitra, a Tuesday; published sunrise 05:54 and sunset 18:34 IST
+            var day = JsonConvert.DeserializeObject<OneDayKalamTotalJson>(Hyderabad().get_one_day_cal_json(new DateTime(2024, 4, 23))).ListOfOneDayKalamKeyOb;
+            Assert.Equal("TNYKDRUGMVSLF", new string(day.Select(k => k.key).ToArray()));
+            Assert.Equal(15, AtSunrise(day, 'T'));
+            Assert.Equal(14, AtSunrise(day, 'N'));
+            var l = Key(day, 'L').ToDictionary(k => k.No, k => k.start);
+            Assert.InRange(l[81], 5 + 49 / 60.0, 5 + 59 / 60.0);
+            Assert.InRange(l[82], 18 + 29 / 60.0, 18 + 39 / 60.0);
+            Assert.Equal(1, l[85]);
+            Assert.Equal(2, l[88]);
+        }
+
+        [Fact]
+        public void DaysAroundANewMoonChainTheirKalams()
+        {
+            // 2024-04-08, Amavasya, Aindra yoga at sunrise; each list runs on without gaps, numbers wrapping at their count
+            var newMoon = Hyderabad().get_tel_calc_for_yield(new DateTime(2024, 4, 8)).ToList();
+            Assert.Equal(30, AtSunrise(newMoon, 'T'));
+            Assert.Equal(26, AtSunrise(newMoon, 'Y'));
+            for (var d = new DateTime(2024, 4, 6); d <= new DateTime(2024, 4, 11); d = d.AddDays(1))
+            {
+                var day = Hyderabad().get_tel_calc_for_yield(d).ToList();
+                foreach (var (key, count) in new[] { ('T', 30), ('N', 27), ('Y', 27), ('K', 60) })
+                {
+                    var l = Key(day, key);
+                    for (int i = 1; i < l.Count; i++)
+                    {
+                        Assert.Equal(l[i - 1].end, l[i].start, 6);
+                        Assert.Equal(l[i - 1].No % count + 1, l[i].No);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void PeriodGivesEachDayTheKeysAsked()
+        {
+            // Amavasya 2024-02-09 08:03 to 02-10 04:29 IST spans no sunrise and still has its own entry
+            var period = JsonConvert.DeserializeObject<Fkalams>(Hyderabad().get_tel_cale_calc_for("TNX", new DateTime(2024, 2, 7), new DateTime(2024, 2, 11))).f_kals;
+            Assert.Equal(5, period.Count);
+            Assert.All(period, d => Assert.Equal("TN", new string(d.kalls_list.Select(k => k.name).ToArray())));
+            var tithis = period.SelectMany(d => d.kalls_list[0].ll_kals).ToList();
+            Assert.Equal(new[] { 28, 29, 30, 1, 2 }, tithis.Select(t => t.No));
+            Assert.Equal(new DateTime(2024, 2, 9, 8, 3, 0), tithis[2].Start_time, TimeSpan.FromMinutes(2));
+
+            var all = Hyderabad().get_tel_cale_calc_for_yield("A", new DateTime(2024, 2, 7), new DateTime(2024, 2, 8));
+            Assert.Equal("TNYKUGRDMV", string.Concat(all.Select(j => JsonConvert.DeserializeObject<Fkalams>(j).f_kals[0].kalls_list.Single().name)));
+        }
+
+        [Fact]
+        public void RiseSetAndRaashiOfAFullMoon()
+        {
+            var cal = Hyderabad();
+            var day = new DateTime(2024, 4, 23);
+            Assert.Equal(new DateTime(2024, 4, 23, 0, 24, 0), cal.get_sun_rise(day), TimeSpan.FromMinutes(5));
+            Assert.Equal(new DateTime(2024, 4, 23, 13, 4, 0), cal.get_sun_set(day), TimeSpan.FromMinutes(5));
+            Assert.Equal(cal.get_sun_set(day), cal.get_moon_rise(day), TimeSpan.FromHours(1));
+            Assert.Equal(cal.get_sun_rise(day), cal.get_moon_set(day), TimeSpan.FromHours(1));
+            Assert.Equal(6, cal.get_raashi_by_date(day).No);
+        }
+    }
+}
