@@ -3642,6 +3642,9 @@ namespace Lanmetix.Droid {
 			
 			// aapt resource value: 0x7f0904ba
 			public const int notification_description = 2131297466;
+			
+			// aapt resource value: 0x7f0904bb
+			public const int ApiBaseUrl = 2131297467;
 		}
 	}
 }

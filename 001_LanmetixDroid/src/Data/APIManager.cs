@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using Lanmetix.Droid.Models;
 
@@ -13,9 +12,16 @@ namespace Lanmetix.Droid.Data
             restService = service;
         }
 
-        public Task<BaseApiResponseModel<DataBaseUser>> SaveUser(DataBaseUser user)
-        {
-            throw new NotImplementedException();
-        }
+        public Task<BaseApiResponseModel<DataBaseUser>> SaveUser(DataBaseUser user) => restService.SaveUser(user);
+
+        public Task<BaseApiResponseModel<DataBaseUser>> SignIn(SignInModel model) => restService.SignIn(model);
+
+        public Task<BaseApiResponseModel<VerifyUserModel>> VerifyUser(VerifyUserModel model) => restService.VerifyUser(model);
+
+        public Task<BaseApiResponseModel<RequestVerifyOtpModel>> VerifyOtp(RequestVerifyOtpModel model) => restService.VerifyOtp(model);
+
+        public Task<bool> ResetPassword(ForgotPasswordModel model) => restService.ResetPassword(model);
+
+        public Task<User> UpdateUser(User user) => restService.UpdateUser(user);
     }
 }
