@@ -34,6 +34,12 @@ namespace com.github.galvolia.singledateandtimepicker
         // The wheels that have a binding are its child views.
         public SingleDateAndTimePicker(Context context, IAttributeSet attrs, int defStyleAttr)
         {
+            var view = WheelPicker.binding<B.SingleDateAndTimePicker>(this);
+            T child<T>(Android.Views.View wheel) where T : WheelPicker
+            {
+                view?.AddView(wheel);
+                return (T) WheelPicker.created;
+            }
             yearsPicker = child<WheelYearPicker>(new B.Widgets.WheelYearPicker(context));
             daysOfMonthPicker = child<WheelDayOfMonthPicker>(new B.Widgets.WheelDayOfMonthPicker(context));
             minutesPicker = child<WheelMinutePicker>(new B.Widgets.WheelMinutePicker(context));
@@ -42,11 +48,6 @@ namespace com.github.galvolia.singledateandtimepicker
                 wheel.changed = () => changed(true);
             setCyclic(B.SingleDateAndTimePicker.IsCyclicDefault);
             setCurved(B.SingleDateAndTimePicker.IsCurvedDefault);
-        }
-
-        T child<T>(Android.Views.View wheel) where T : WheelPicker
-        {
-            return (T) WheelPicker.created;
         }
 
         IEnumerable<(bool shown, WheelPicker wheel)> wheels() => new (bool, WheelPicker)[]
@@ -73,8 +74,9 @@ namespace com.github.galvolia.singledateandtimepicker
 
         public Date getDate() => DateHelper.ToDate(date());
 
-        internal void select(DateTime date, bool check = true)
+        internal void select(DateTime date)
         {
+            date = within(date);
             selecting = true;
             daysPicker.select(date);
             yearsPicker.select(date.Year);
@@ -85,7 +87,7 @@ namespace com.github.galvolia.singledateandtimepicker
             minutesPicker.select(date.Minute);
             amPmPicker.setSelectedItemPosition(date.Hour < 12 ? 0 : 1);
             selecting = false;
-            changed(check);
+            changed(false);
         }
 
         // After a wheel turned: the days of the selected month, the date held within min/max, then the listeners.
@@ -94,22 +96,24 @@ namespace com.github.galvolia.singledateandtimepicker
             if (selecting)
                 return;
             daysOfMonthPicker.setDaysInMonth(DateTime.DaysInMonth(yearsPicker.getCurrentYear(), monthPicker.getSelectedItemPosition() + 1));
-            if (check && clamp())
+            var date = this.date();
+            if (check && within(date) != date)
+            {
+                select(date);
                 return;
-            var date = getDate();
+            }
             string shown = string.Join(" ", wheels().Where(w => w.shown).Select(w => w.wheel.selectedItem()));
             foreach (var listener in listeners.ToList())
-                listener.OnDateChanged(shown, date);
+                listener.OnDateChanged(shown, DateHelper.ToDate(date));
         }
 
-        bool clamp()
+        // The date held back to the min date (now, when it must be on the future) and the max date.
+        DateTime within(DateTime date)
         {
-            long time = getDate().Time;
             var min = onFuture && (minDate == null || minDate.Time < DateHelper.today().Time) ? DateHelper.today() : minDate;
-            var limit = min != null && time < min.Time ? min : maxDate != null && time > maxDate.Time ? maxDate : null;
-            if (limit != null)
-                select(DateHelper.Local(limit), false);
-            return limit != null;
+            if (min != null && date < DateHelper.Local(min))
+                return DateHelper.Local(min);
+            return maxDate != null && date > DateHelper.Local(maxDate) ? DateHelper.Local(maxDate) : date;
         }
 
         public void checkPickersMinMax() => changed(true);

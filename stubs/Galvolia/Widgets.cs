@@ -74,13 +74,15 @@ namespace com.github.galvolia.singledateandtimepicker.widget
 
         internal string describe() => $"{selectedItem()} ({data[0]}-{data[data.Count - 1]})";
 
-        // The binding object of this wheel, to hand to its listeners.
-        protected T self<T>() where T : class
+        protected T self<T>() where T : class => binding<T>(this);
+
+        // The binding object of a Java-side object, null when it has none.
+        internal static T binding<T>(object javaObject) where T : class
         {
-            var handle = JNIEnv.ToLocalJniHandle(this);
-            var self = Java.Lang.Object.GetObject<T>(handle, JniHandleOwnership.DoNotTransfer);
+            var handle = JNIEnv.ToLocalJniHandle(javaObject);
+            var binding = Java.Lang.Object.GetObject<T>(handle, JniHandleOwnership.DoNotTransfer);
             JNIEnv.DeleteLocalRef(handle);
-            return self;
+            return binding;
         }
     }
 
