@@ -1077,6 +1077,9 @@ namespace Lanmetix.Droid {
 			// aapt resource value: 2131624557
 			public const int navdrawer_item_about = 2131624557;
 			
+			// aapt resource value: 2131624759
+			public const int navdrawer_item_festivals = 2131624759;
+			
 			// aapt resource value: 2131624553
 			public const int navdrawer_item_profile = 2131624553;
 			

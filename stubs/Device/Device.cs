@@ -142,6 +142,8 @@ namespace Lanmetix.Device
                     s.Append(' ', 2 * depth).Append(id ?? "-").Append(' ').Append(v.GetType().Name).Append(' ').Append(v.Describe())
                         .Append(v.Enabled ? "" : " disabled").Append(v.Alpha == 1f ? "" : $" alpha {v.Alpha}").AppendLine();
                 }
+                if (top?.OptionsMenu?.Size() > 0)
+                    s.Append("[menu] ").AppendLine(string.Join(" | ", top.OptionsMenu.Items.Select(i => i.TitleFormatted)));
                 foreach (var d in ActivityThread.Dialogs)
                     s.Append("[dialog] ").AppendLine(d.Describe());
             });

@@ -16,6 +16,8 @@ namespace Android.App
 
         public virtual void OnDestroy() { }
 
+        public void StartForeground(int id, Notification notification) => notification.Post();
+
         public void StopSelf()
         {
             ActivityThread.Post(() =>

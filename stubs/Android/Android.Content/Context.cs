@@ -10,6 +10,7 @@ namespace Android.Content
     public abstract class Context : Java.Lang.Object
     {
         public const string ConnectivityService = "connectivity";
+        public const string NotificationService = "notification";
 
         protected Context() { }
 
@@ -56,7 +57,7 @@ namespace Android.Content
 
         public virtual Java.Lang.Object GetSystemService(string name)
         {
-            return name == ConnectivityService ? new ConnectivityManager() : null;
+            return name == ConnectivityService ? new ConnectivityManager() : name == NotificationService ? new NotificationManager() : null;
         }
     }
 }

@@ -11,6 +11,13 @@ namespace Android.Views
 
         public IMenuItem GetItem(int index) => Items[index];
 
+        public IMenuItem Add(int groupId, int itemId, int order, string title)
+        {
+            var item = new Item(itemId, title);
+            Items.Add(item);
+            return item;
+        }
+
         internal sealed class Item : Java.Lang.Object, IMenuItem
         {
             public Item(int id, string title)

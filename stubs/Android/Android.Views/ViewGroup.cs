@@ -40,6 +40,8 @@ namespace Android.Views
                 RemoveView(child);
         }
 
+        public void RemoveAllViewsInLayout() => RemoveAllViews();
+
         internal override View Find(int id)
         {
             var found = base.Find(id);

@@ -1,0 +1,12 @@
+// Stand-in for android.Manifest: the permission names.
+namespace Android
+{
+    public static class Manifest
+    {
+        public static class Permission
+        {
+            public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+        }
+    }
+}
