@@ -71,7 +71,7 @@ namespace Lanmetix.Droid
                 paksam = view.FindViewById<TextView>(Resource.Id.sukla_paksham);
                 sunrise = view.FindViewById<TextView>(Resource.Id.avani);
                 sunset = view.FindViewById<TextView>(Resource.Id.date);
-                moonrise = view.FindViewById<TextView>(Resource.Id.day);
+                moonrise = view.FindViewById<TextView>(Resource.Id.textViewForMoonrise);
                 moonset = view.FindViewById<TextView>(Resource.Id.month);
                 naks = view.FindViewById<TextView>(Resource.Id.nakshatra);
                 tithi = view.FindViewById<TextView>(Resource.Id.tithi);

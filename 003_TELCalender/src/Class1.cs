@@ -1646,7 +1646,7 @@ namespace TELCalender
             {
                 tithi_num1 = item.No;
             }
-            tithi_num1 /= 15;
+            tithi_num1 = (tithi_num1 - 1) / 15;
             psks.start = Convert.ToDouble(tithi_num1);
             psks.end = 87;
             result.Add(psks);

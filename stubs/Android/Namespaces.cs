@@ -1,0 +1,10 @@
+// Namespaces the app imports but calls no type of (Google Play services, Firebase Auth, ...): one placeholder type each, so that the imports resolve.
+namespace Android.Views.Animations { class Placeholder { } }
+namespace Android.Views.InputMethods { class Placeholder { } }
+namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
+namespace Android.Gms.Location.Places.UI { class Placeholder { } }
+namespace Firebase.Auth { class Placeholder { } }
+namespace Android.Graphics { class Placeholder { } }
+namespace Android.Gms.Common { class Placeholder { } }
+namespace Android.Gms.Maps.Model { class Placeholder { } }
+namespace Refractored.Controls { class Placeholder { } }
