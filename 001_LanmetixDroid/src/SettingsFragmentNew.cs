@@ -285,6 +285,7 @@ namespace Lanmetix.Droid
         {
             LibManager.Instance.GetDB().DeleteAll();
             ctx.StartService(new Intent(Application.Context, typeof(CalService)));
+            ctx.StartService(new Intent(Application.Context, typeof(FestivalServices)));
         }
         /// <summary>
         /// Method to check if user settings record is present
