@@ -4,7 +4,6 @@ namespace Android.Views.InputMethods { class Placeholder { } }
 namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
 namespace Android.Gms.Location.Places.UI { class Placeholder { } }
 namespace Firebase.Auth { class Placeholder { } }
-namespace Android.Graphics { class Placeholder { } }
 namespace Android.Gms.Common { class Placeholder { } }
 namespace Android.Gms.Maps.Model { class Placeholder { } }
 namespace Refractored.Controls { class Placeholder { } }
