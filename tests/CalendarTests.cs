@@ -38,7 +38,11 @@ namespace Lanmetix.Tests
             Assert.True(done());
         }
 
-        public void Dispose() => Directory.Delete(data, true);
+        public void Dispose()
+        {
+            if (Directory.Exists(data))
+                Directory.Delete(data, true);
+        }
 
         [Fact]
         public void TodaysPanchangamInEnglishAndAKnownDay()
@@ -111,6 +115,9 @@ namespace Lanmetix.Tests
             var sankranti = new DateTime(DateTime.Today.AddDays(180).Year, 1, 15);
             if (sankranti >= DateTime.Today)
                 Assert.Matches($"F_date_info TextView \"{sankranti:yyyy-01}-1[45]\"\\s+F_festival_info TextView \"Makara Sankranti\"", screen);
+            // The service's loop runs on every 10 s: its next round, finding no data folder, ends it before other devices start.
+            Directory.Delete(data, true);
+            Thread.Sleep(TimeSpan.FromSeconds(11));
         }
 
         [Fact]
