@@ -31,7 +31,7 @@ namespace Lanmetix.Tests
         static void Open(Type activity, string seldate) =>
             ActivityThread.Run(() => Application.Context.StartActivity(new Intent(Application.Context, activity).PutExtra("seldate", seldate)));
 
-        static void Until(Func<bool> done)
+        internal static void Until(Func<bool> done)
         {
             for (int i = 0; i < 600 && !done(); i++)
                 Thread.Sleep(100);

@@ -1,4 +1,5 @@
 using Android.App;
+using Android.OS;
 using Android.Support.V7.App;
 
 namespace Lanmetix.Droid.IntroWidget
@@ -6,5 +7,11 @@ namespace Lanmetix.Droid.IntroWidget
     [Activity(Label = "Choose Language", Theme = "@style/MyTheme")]
     public class IntroActivity : AppCompatActivity
     {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.introFragmentWizarActivity);
+            SupportFragmentManager.BeginTransaction().Add(Resource.Id.form_wizard_fragment, new IntroWidgetMain()).Commit();
+        }
     }
 }
