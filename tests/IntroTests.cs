@@ -27,7 +27,7 @@ namespace Lanmetix.Tests
             device = new Device.Device(data);
         }
 
-        public void Dispose() => Directory.Delete(data, true);
+        public void Dispose() { if (Directory.Exists(data)) Directory.Delete(data, true); }
 
         // Job 5: the chosen language is saved in the UserSettings row, the main drawer opens and CalService caches
         // the days around today for the prefs' place and zone (0, 0 and GMT on a fresh device).
@@ -39,7 +39,12 @@ namespace Lanmetix.Tests
             device.Run("tap wizard_button_next");
             Assert.IsType<MainDrawerActivity>(ActivityThread.Top);
             Assert.Equal(1, LibManager.Instance.GetUSDB().GetItems().Single().LangIndex);
-            CalendarTests.Until(() => LibManager.Instance.GetDB().GetItemByDate(DateTime.Today.AddDays(-30), 0, 0, 0) != null);
+            var db = LibManager.Instance.GetDB();
+            CalendarTests.Until(() => db.GetItemByDate(DateTime.Today.AddDays(-30), 0, 0, 0) != null
+                && db.GetFestivalByDate(DateTime.Today.AddDays(174), 0, 0, 0) != null);
+            // FestivalServices' loop ends on its next round once the data folder is gone.
+            Directory.Delete(data, true);
+            System.Threading.Thread.Sleep(TimeSpan.FromSeconds(11));
         }
 
         class Step : WizardStep

@@ -108,6 +108,7 @@ namespace Lanmetix.Droid.IntroWidget
         {
             LibManager.Instance.GetDB().DeleteAll();
             ctx.StartService(new Intent(Android.App.Application.Context, typeof(CalService)));
+            ctx.StartService(new Intent(Android.App.Application.Context, typeof(FestivalServices)));
         }
     }
 }
