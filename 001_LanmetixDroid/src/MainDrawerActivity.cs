@@ -16,6 +16,9 @@ namespace Lanmetix.Droid
         {
             (Resource.Id.navdrawer_item_today, "Calendar", typeof(CalenderFragment)),
             (Resource.Id.navdrawer_item_festivals, "Festivals", typeof(FestivalFragment)),
+            (Resource.Id.navdrawer_item_ucalhistory, "Purchases", typeof(SyncHistoryActivity)),
+            (Resource.Id.navdrawer_item_ucal, "Calendar Sync", typeof(IncludeCalWidget.CalSyncMonthsSelectionActivity)),
+            (Resource.Id.navdrawer_item_ucalwizard, "Sync Wizard", typeof(IncludeCalWidget.WizarMain)),
         };
 
         protected override void OnCreate(Bundle savedInstanceState)

@@ -1098,6 +1098,9 @@ namespace Lanmetix.Droid {
 			// aapt resource value: 2131624555
 			public const int navdrawer_item_ucalhistory = 2131624555;
 			
+			// aapt resource value: 2131624760
+			public const int navdrawer_item_ucalwizard = 2131624760;
+			
 			// aapt resource value: 2131624430
 			public const int navigation_drawer_account_information_email = 2131624430;
 			

@@ -7,3 +7,8 @@ namespace Firebase.Auth { class Placeholder { } }
 namespace Android.Gms.Common { class Placeholder { } }
 namespace Android.Gms.Maps.Model { class Placeholder { } }
 namespace Refractored.Controls { class Placeholder { } }
+namespace Android.Telephony { class Placeholder { } }
+namespace Android.Webkit { class Placeholder { } }
+namespace Android.Gms.Maps { class Placeholder { } }
+namespace Android.Gms.Ads.Formats { class Placeholder { } }
+namespace HockeyApp.Android { class Placeholder { } }

@@ -7,6 +7,9 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using Android.App;
+using Android.Provider;
+using Android.Support.V4.View;
+using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 
@@ -27,7 +30,7 @@ namespace Lanmetix.Device
             Commands = new Dictionary<string, Action<string>>
             {
                 ["type"] = arg => { var (view, text) = Split(arg); Ui(() => Find<TextView>(view).Text = text); },
-                ["tap"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformClick()),
+                ["tap"] = arg => Ui(() => { var v = Find<View>(Unquote(arg)); if (v.Enabled) v.PerformClick(); else Show(Unquote(arg) + " is disabled"); }),
                 ["longpress"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformLongClick()),
                 ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<AdapterView>(view), item)); },
                 ["check"] = arg => { var (view, on) = Split(arg); Ui(() => { var b = Find<CompoundButton>(view); if (b.Checked != (on == "on")) b.PerformClick(); }); },
@@ -36,6 +39,9 @@ namespace Lanmetix.Device
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
+                ["swipe"] = arg => Ui(() => (Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<ViewPager>().FirstOrDefault() ?? throw new ArgumentException("nothing to swipe"))
+                    .Swipe(arg == "next" || (arg == "back" ? false : throw new ArgumentException("swipe next|back")))),
+                ["events"] = arg => Ui(() => { var events = CalendarProvider.Events(); events.ForEach(Show); Show(events.Count + " events"); }),
             };
             ActivityThread.Start(Assembly.Load("Lanmetix.Droid"), dataDir, Show);
             ActivityThread.WaitIdle(Settle);
@@ -118,12 +124,16 @@ namespace Lanmetix.Device
             list.Pick(index);
         }
 
+        // An item of a toolbar's menu or of the options menu.
         static void Menu(string name)
         {
             var a = ActivityThread.Top;
-            var item = a?.OptionsMenu?.Items.FirstOrDefault(i => Same(i.TitleFormatted.ToString(), name)
-                || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name) ?? throw new ArgumentException("no menu item " + name);
-            a.OnOptionsItemSelected(item);
+            bool Named(IMenuItem i) => Same(i.TitleFormatted.ToString(), name) || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name;
+            var toolbar = Visible(a?.Content).Select(x => x.View).OfType<Toolbar>().FirstOrDefault(t => t.Menu.Items.Any(Named));
+            if (toolbar != null)
+                toolbar.Click(toolbar.Menu.Items.First(Named));
+            else
+                a.OnOptionsItemSelected(a?.OptionsMenu?.Items.FirstOrDefault(Named) ?? throw new ArgumentException("no menu item " + name));
         }
 
         // The screen: the top activity's title, each visible view with its id name, type, text and state, and the open dialogs.

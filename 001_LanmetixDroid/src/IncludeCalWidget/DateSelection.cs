@@ -92,7 +92,6 @@ namespace Lanmetix.Droid.IncludeCalWidget
 
         private void _serviceConnection_OnConnected1()
         {
-            StartTimeedit.Enabled = true;
             _serviceConnection.Disconnect();
         }
 

@@ -8,6 +8,9 @@ namespace Android.App
     {
         readonly EventHandler<DateSetEventArgs> callBack;
 
+        public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth)
+            : this(context, 0, callBack, year, monthOfYear, dayOfMonth) { }
+
         public DatePickerDialog(Context context, int theme, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : base(context)
         {
             this.callBack = callBack;

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Android.App;
+using Android.Util;
 
 namespace Android.Content.Res
 {
@@ -60,6 +61,11 @@ namespace Android.Content.Res
 
         internal XElement Xml(int id, string type) => Xml(type + "/" + Name(id, type) + ".xml");
 
+        public DisplayMetrics DisplayMetrics => new DisplayMetrics();
+
+        // The app has one set of values: no locale changes them.
+        public void UpdateConfiguration(Configuration config, DisplayMetrics dm) { }
+
         public string GetString(int id) => (string)Get(id, "string");
 
         public string GetString(int id, params object[] formatArgs)
@@ -78,7 +84,7 @@ namespace Android.Content.Res
 
         public string[] GetStringArray(int id) => (string[])Get(id, "array");
 
-        public int GetColor(int id) => (int)uint.Parse(((string)Get(id, "color")).TrimStart('#').PadLeft(8, 'F'), NumberStyles.HexNumber);
+        public Android.Graphics.Color GetColor(int id) => new Android.Graphics.Color((int)uint.Parse(((string)Get(id, "color")).TrimStart('#').PadLeft(8, 'F'), NumberStyles.HexNumber));
 
         static string Unescape(string text)
         {

@@ -24,6 +24,13 @@ namespace Android.Content
 
         public virtual Java.IO.File FilesDir => new Java.IO.File(ActivityThread.FilesDir);
 
+        public ContentResolver ContentResolver => new ContentResolver();
+
+        public Context BaseContext => this;
+
+        // Drawables are not drawn.
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable();
+
         public string GetString(int resId) => Resources.GetString(resId);
 
         public string GetString(int resId, params object[] formatArgs) => Resources.GetString(resId, formatArgs);
@@ -38,8 +45,14 @@ namespace Android.Content
             return new ComponentName(PackageName, service.Component.FullName);
         }
 
+        // Another package's service (the store's billing) is bound with no binder of this app.
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags)
         {
+            if (service.Component == null)
+            {
+                ActivityThread.Post(() => conn.OnServiceConnected(new ComponentName(service.Package, service.Action), null));
+                return true;
+            }
             ActivityThread.Post(() => ActivityThread.StartService(service, s =>
                 conn.OnServiceConnected(new ComponentName(PackageName, service.Component.FullName), s.OnBind(service))));
             return true;

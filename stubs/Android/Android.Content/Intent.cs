@@ -25,6 +25,10 @@ namespace Android.Content
 
         public Intent AddCategory(string category) => this;
 
+        public Intent SetPackage(string packageName) { Package = packageName; return this; }
+
+        public string Package { get; private set; }
+
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
 
         public Intent PutExtra(string name, string value) => Put(name, value);

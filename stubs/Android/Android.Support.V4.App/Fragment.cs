@@ -49,7 +49,7 @@ namespace Android.Support.V4.App
 
         public virtual void OnDetach() { }
 
-        public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 

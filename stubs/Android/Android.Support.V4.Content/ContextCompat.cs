@@ -5,6 +5,6 @@ namespace Android.Support.V4.Content
 {
     public static class ContextCompat
     {
-        public static int GetColor(Context context, int id) => context.Resources.GetColor(id);
+        public static int GetColor(Context context, int id) => context.Resources.GetColor(id).ToArgb();
     }
 }

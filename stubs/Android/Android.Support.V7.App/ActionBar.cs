@@ -12,5 +12,7 @@ namespace Android.Support.V7.App
             get => activity.Title;
             set => activity.Title = value;
         }
+
+        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable d) { }
     }
 }

@@ -63,6 +63,8 @@ namespace Android.Support.V7.Widget
 
     public class StaggeredGridLayoutManager : RecyclerView.LayoutManager
     {
+        public const int Vertical = 1;
+
         public StaggeredGridLayoutManager(int spanCount, int orientation) { }
     }
 }

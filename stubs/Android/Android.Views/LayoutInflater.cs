@@ -46,6 +46,7 @@ namespace Android.Views
                 text.Text = (string)res.Value(Attr(e, "text")) ?? "";
                 text.Hint = (string)res.Value(Attr(e, "hint"));
             }
+            view.Enabled = Attr(e, "enabled") != "false";
             if (Attr(e, "visibility") is string visibility)
                 view.Visibility = Enum.Parse<ViewStates>(visibility, true);
             if (view is AdapterView list && Attr(e, "entries") is string entries)

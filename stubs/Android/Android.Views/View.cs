@@ -32,6 +32,8 @@ namespace Android.Views
 
         public TextAlignment TextAlignment { get; set; }
 
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
         public Resources Resources => Context.Resources;
 
         public event EventHandler Click;
@@ -55,6 +57,8 @@ namespace Android.Views
         public void SetBackgroundResource(int resid) { }
 
         public void SetBackgroundColor(Android.Graphics.Color color) { }
+
+        public void SetPadding(int left, int top, int right, int bottom) { }
 
         public bool Post(Action action)
         {

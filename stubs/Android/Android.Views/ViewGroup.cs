@@ -21,12 +21,17 @@ namespace Android.Views
 
         public View GetChildAt(int index) => children[index];
 
-        public virtual void AddView(View child)
+        public virtual void AddView(View child) => AddView(child, children.Count);
+
+        public virtual void AddView(View child, int index)
         {
             child.Parent?.RemoveView(child);
             child.Parent = this;
-            children.Add(child);
+            children.Insert(index, child);
         }
+
+        // Nothing is drawn: padding, clipping and layout sizes are not kept.
+        public void SetClipToPadding(bool clipToPadding) { }
 
         public virtual void RemoveView(View view)
         {
@@ -41,6 +46,11 @@ namespace Android.Views
         }
 
         public void RemoveAllViewsInLayout() => RemoveAllViews();
+
+        public class LayoutParams : Java.Lang.Object
+        {
+            public LayoutParams(int width, int height) { }
+        }
 
         internal override View Find(int id)
         {

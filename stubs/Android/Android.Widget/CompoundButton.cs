@@ -25,9 +25,11 @@ namespace Android.Widget
 
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
+        public virtual void Toggle() => Checked = !Checked;
+
         public override bool PerformClick()
         {
-            Checked = !Checked;
+            Toggle();
             return base.PerformClick();
         }
 

@@ -14,5 +14,7 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public void SetGravity(GravityFlags gravity) { }
     }
 }

@@ -34,6 +34,11 @@ namespace Android.Widget
 
         public void SetTextColor(Android.Graphics.Color color) { }
 
+        // Styles and sizes are not kept: nothing is drawn.
+        public void SetTextAppearance(Context context, int resId) { }
+
+        public void SetTextSize(ComplexUnitType unit, float size) { }
+
         internal override string Describe() => Text == "" && Hint != null ? $"\"\" (hint \"{Hint}\")" : $"\"{Text}\"";
     }
 }

@@ -61,6 +61,7 @@ namespace WizarDroid.NET
             Load(Step);
             layout.FragmentManager.BeginTransaction().Replace(layout.PagerId, Step).Commit();
             Update();
+            layout.Pager.Scrolled(current);
         }
 
         internal void Update() => layout.Update(current > 0, Step.CanGoNext);

@@ -1,4 +1,4 @@
-// Replaces WizarDroid.NET's BasicWizardLayout: a fragment that inflates the app's wizardroid_basic_wizard layout and shows the current step in its pager over Previous and Next.
+// Replaces WizarDroid.NET's BasicWizardLayout: a fragment that inflates the app's wizardroid_basic_wizard layout and shows the current step in its pager over Previous and Next; a swipe of the pager goes next or back too.
 using System;
 using Android.OS;
 using Android.Views;
@@ -10,6 +10,7 @@ namespace WizarDroid.NET.Infrastructure.Layouts
     {
         Button previous, next;
         internal int PagerId;
+        internal Android.Support.V4.View.ViewPager Pager;
 
         public Wizard Wizard { get; private set; }
 
@@ -29,6 +30,8 @@ namespace WizarDroid.NET.Infrastructure.Layouts
             previous = view.FindViewById<Button>(Id("wizard_button_previous", "id"));
             next = view.FindViewById<Button>(Id("wizard_button_next", "id"));
             PagerId = Id("wpager", "id");
+            Pager = view.FindViewById<Android.Support.V4.View.ViewPager>(PagerId);
+            Pager.Swiped += next => { if (next) Wizard.GoNext(); else Wizard.GoBack(); };
             previous.Click += (s, e) => Wizard.GoBack();
             next.Click += (s, e) => Wizard.GoNext();
             Wizard = new Wizard(this, OnSetup());

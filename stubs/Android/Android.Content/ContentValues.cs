@@ -1,0 +1,16 @@
+// Stand-in for android.content.ContentValues: a row's values by column name.
+using System.Collections.Generic;
+
+namespace Android.Content
+{
+    public class ContentValues : Java.Lang.Object
+    {
+        internal readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+
+        public void Put(string key, string value) => Values[key] = value;
+
+        public void Put(string key, int value) => Values[key] = value;
+
+        public void Put(string key, long value) => Values[key] = value;
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for android.util.DisplayMetrics.
+namespace Android.Util
+{
+    public class DisplayMetrics : Java.Lang.Object
+    {
+    }
+}
