@@ -3625,6 +3625,9 @@ namespace Lanmetix.Droid {
 			// aapt resource value: 0x7f0904b4
 			public const int GoogleTimezoneAPIKey = 2131297460;
 			
+			// aapt resource value: 0x7f0904bc
+			public const int GoogleTimezoneAPIUrl = 2131297468;
+			
 			// aapt resource value: 0x7f0904b5
 			public const int InAppMarketError = 2131297461;
 			

@@ -263,7 +263,7 @@ namespace Lanmetix.Droid
             us.LangIndex = preferences.GetLanguage();
             us.Latitude = preferences.Getlat();
             us.Longitude = preferences.Getlng();
-            us.TimeZone = preferences.GetTimeZone()/3600.0;
+            us.TimeZone = preferences.GetTimeZone();
             us.TzName = preferences.GetTimeZoneName();
             us.IsManual = true;
             us.Location = preferences.GetLocName();
@@ -419,7 +419,7 @@ namespace Lanmetix.Droid
             HttpClient httpClient = new HttpClient();
             DateTime epochStart = new DateTime(1970, 1, 1);
             TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
-            string url = "https://maps.googleapis.com/maps/api/timezone/json?location=" + place.LatLng.Latitude.ToString() + "," + place.LatLng.Longitude.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
+            string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + place.LatLng.Latitude.ToString() + "," + place.LatLng.Longitude.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
             HttpResponseMessage response = await httpClient.GetAsync(url);
 
             if (response.IsSuccessStatusCode)
@@ -429,7 +429,7 @@ namespace Lanmetix.Droid
 
                 latitudeHome = place.LatLng.Latitude;
                 longitudeHome = place.LatLng.Longitude;
-                timezoneHome = (myDeserializedClass.rawOffset + myDeserializedClass.dstOffset) / 3600;
+                timezoneHome = (myDeserializedClass.rawOffset + myDeserializedClass.dstOffset) / 3600.0;
                 timezonenameHome = myDeserializedClass.timeZoneId;
                 locationnameHome = place.AddressFormatted.ToString();
                 flagHome = 1;
@@ -648,7 +648,7 @@ namespace Lanmetix.Droid
                 HttpClient httpClient = new HttpClient();
                 DateTime epochStart = new DateTime(1970, 1, 1);
                 TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
-                string url = "https://maps.googleapis.com/maps/api/timezone/json?location=" + lat.ToString() + "," + lng.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
+                string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + lat.ToString() + "," + lng.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
                 HttpResponseMessage response = await httpClient.GetAsync(url);
 
                 if (response.IsSuccessStatusCode)
@@ -664,7 +664,7 @@ namespace Lanmetix.Droid
                     latitudeHome = lat;
                     longitudeHome = lng;
                     timezonenameHome = timezonename;
-                    timezoneHome = timezone;
+                    timezoneHome = timezone / 3600;
                     flagHome = 2;
                     switch_location_text.Visibility = ViewStates.Visible;
                     switch_progress_bar.Visibility = ViewStates.Gone;

@@ -49,6 +49,10 @@ namespace Android.Support.V4.App
 
         public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
+        public string GetString(int resId) => Resources.GetString(resId);
+
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityFromFragment(this, intent, requestCode);

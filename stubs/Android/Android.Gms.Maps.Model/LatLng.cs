@@ -1,0 +1,16 @@
+// Stand-in for Google Maps' LatLng: a point in degrees.
+namespace Android.Gms.Maps.Model
+{
+    public class LatLng : Java.Lang.Object
+    {
+        public LatLng(double latitude, double longitude)
+        {
+            Latitude = latitude;
+            Longitude = longitude;
+        }
+
+        public double Latitude { get; }
+
+        public double Longitude { get; }
+    }
+}
