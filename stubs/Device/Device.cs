@@ -1,6 +1,7 @@
 // The stand-in device: runs the app from its MainLauncher activity, shows its screen and does what a person does at the phone.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -29,11 +30,24 @@ namespace Lanmetix.Device
                 ["type"] = arg => { var (view, text) = Split(arg); Ui(() => Find<TextView>(view).Text = text); },
                 ["tap"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformClick()),
                 ["longpress"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformLongClick()),
-                ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<AdapterView>(view), item)); },
+                ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<View>(view) is AutoCompleteTextView a ? a.DropDown : Find<AdapterView>(view), item)); },
                 ["check"] = arg => { var (view, on) = Split(arg); Ui(() => { var b = Find<CompoundButton>(view); if (b.Checked != (on == "on")) b.PerformClick(); }); },
                 ["menu"] = arg => Ui(() => Menu(Unquote(arg))),
                 ["dialog"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.LastOrDefault()?.Answer(Unquote(arg)) ?? false)) Show("no dialog choice " + arg); }),
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
+                ["location"] = arg =>
+                {
+                    var at = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+                    ActivityThread.Location = new Android.Locations.Location("gps") { Latitude = at[0], Longitude = at[1] };
+                },
+                ["permission"] = arg => Ui(() =>
+                {
+                    var answer = ActivityThread.PermissionRequest ?? throw new ArgumentException("no permission request");
+                    if (arg != "grant" && arg != "deny")
+                        throw new ArgumentException("permission grant|deny");
+                    ActivityThread.PermissionRequest = null;
+                    answer(arg == "grant");
+                }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
             };
