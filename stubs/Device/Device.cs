@@ -36,6 +36,9 @@ namespace Lanmetix.Device
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
+                ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
+                ["permission"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.OfType<PermissionDialog>().LastOrDefault()?.Answer(arg) ?? false)) Show("no permission request to " + arg); }),
+                ["offline"] = arg => ActivityThread.Offline = arg == "on",
             };
             ActivityThread.Start(Assembly.Load("Lanmetix.Droid"), dataDir, Show);
             ActivityThread.WaitIdle(Settle);

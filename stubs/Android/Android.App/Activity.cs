@@ -26,6 +26,8 @@ namespace Android.App
 
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
 
+        public Android.Content.Res.Resources.Theme Theme { get; } = new Android.Content.Res.Resources.Theme();
+
         public MenuInflater MenuInflater => new MenuInflater(this);
 
         internal FrameLayout Content { get; private set; }
@@ -80,6 +82,9 @@ namespace Android.App
 
         public virtual void StartActivityForResult(Intent intent, int requestCode) =>
             ActivityThread.Post(() => ActivityThread.Launch(intent, this, requestCode));
+
+        public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
+            ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
 
         public void SetResult(Result resultCode) => SetResult(resultCode, null);
 

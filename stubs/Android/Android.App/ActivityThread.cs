@@ -68,21 +68,22 @@ namespace Android.App
 
         internal static void Launch(Intent intent, Activity caller, int requestCode)
         {
-            if (intent.Component == null)
+            var component = intent.Component ?? (Provider.PhotoActivity.Handles(intent.Action) ? typeof(Provider.PhotoActivity) : null);
+            if (component == null)
             {
                 Show("[intent] " + intent.Action);
                 return;
             }
-            if ((intent.Flags & ActivityFlags.ClearTop) != 0 && Activities.Any(x => x.GetType() == intent.Component))
-                foreach (var above in Activities.SkipWhile(x => x.GetType() != intent.Component).ToList())
+            if ((intent.Flags & ActivityFlags.ClearTop) != 0 && Activities.Any(x => x.GetType() == component))
+                foreach (var above in Activities.SkipWhile(x => x.GetType() != component).ToList())
                     above.Finish();
             var prev = Top;
             prev?.Pause();
-            var a = (Activity)Activator.CreateInstance(intent.Component);
+            var a = (Activity)Activator.CreateInstance(component);
             a.Intent = intent;
             a.Caller = caller;
             a.RequestCode = requestCode;
-            a.Title = intent.Component.GetCustomAttribute<ActivityAttribute>()?.Label ?? intent.Component.Name;
+            a.Title = component.GetCustomAttribute<ActivityAttribute>()?.Label ?? intent.Component.Name;
             Activities.Add(a);
             a.Create();
             if (prev != null)

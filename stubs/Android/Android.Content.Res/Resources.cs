@@ -88,6 +88,10 @@ namespace Android.Content.Res
             return Regex.Replace(text, @"\\(.)", m => m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value);
         }
 
+        public class Theme : Java.Lang.Object
+        {
+        }
+
         public class NotFoundException : Exception
         {
             public NotFoundException(string message) : base(message) { }

@@ -23,6 +23,8 @@ namespace Android.Content
 
         public virtual Java.IO.File FilesDir => new Java.IO.File(ActivityThread.FilesDir);
 
+        public ContentResolver ContentResolver => new ContentResolver();
+
         public string GetString(int resId) => Resources.GetString(resId);
 
         public string GetString(int resId, params object[] formatArgs) => Resources.GetString(resId, formatArgs);

@@ -8,6 +8,7 @@ namespace Android.Content
     {
         public const string ActionMain = "android.intent.action.MAIN";
         public const string CategoryHome = "android.intent.category.HOME";
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 
@@ -23,6 +24,16 @@ namespace Android.Content
 
         public ActivityFlags Flags { get; private set; }
 
+        public Android.Net.Uri Data { get; private set; }
+
+        public static Intent CreateChooser(Intent target, string title) => target;
+
+        public Intent SetAction(string action) { Action = action; return this; }
+
+        public Intent SetType(string type) => this;
+
+        public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
+
         public Intent AddCategory(string category) => this;
 
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
@@ -33,11 +44,15 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string[] value) => Put(name, value);
 
+        public Intent PutExtra(string name, Android.OS.IParcelable value) => Put(name, value);
+
         Intent Put(string name, object value) { extras[name] = value; return this; }
 
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
 
         public string[] GetStringArrayExtra(string name) => extras.TryGetValue(name, out var v) ? v as string[] : null;
+
+        public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
 
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
     }

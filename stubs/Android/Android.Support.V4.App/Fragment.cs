@@ -1,8 +1,10 @@
 // Stand-in for the support library's Fragment: moved through its lifecycle by its activity's FragmentManager.
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.Content.Res;
 using Android.OS;
+using Android.Runtime;
 using Android.Views;
 
 namespace Android.Support.V4.App
@@ -47,7 +49,12 @@ namespace Android.Support.V4.App
 
         public virtual void OnDetach() { }
 
-        public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
+
+        public void RequestPermissions(string[] permissions, int requestCode) =>
+            new PermissionDialog(Activity, permissions, results => OnRequestPermissionsResult(requestCode, permissions, results)).Show();
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 

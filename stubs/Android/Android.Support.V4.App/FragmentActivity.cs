@@ -52,7 +52,7 @@ namespace Android.Support.V4.App
         internal override void ActivityResult(int requestCode, Result resultCode, Intent data)
         {
             if (resultFragments.Remove(requestCode, out var fragment))
-                fragment.OnActivityResult(requestCode, resultCode, data);
+                fragment.OnActivityResult(requestCode, (int)resultCode, data);
             else
                 base.ActivityResult(requestCode, resultCode, data);
         }

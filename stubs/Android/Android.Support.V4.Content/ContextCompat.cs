@@ -1,10 +1,15 @@
 // Stand-in for the support library's ContextCompat.
+using Android.App;
 using Android.Content;
+using Android.Content.PM;
 
 namespace Android.Support.V4.Content
 {
     public static class ContextCompat
     {
         public static int GetColor(Context context, int id) => context.Resources.GetColor(id);
+
+        public static Permission CheckSelfPermission(Context context, string permission) =>
+            PermissionDialog.IsGranted(permission) ? Permission.Granted : Permission.Denied;
     }
 }

@@ -28,6 +28,8 @@ namespace Android.Views
 
         public float Alpha { get; set; } = 1f;
 
+        public Android.Graphics.Drawables.Drawable Background { get; set; }
+
         public ViewGroup Parent { get; internal set; }
 
         public Resources Resources => Context.Resources;

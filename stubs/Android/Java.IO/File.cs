@@ -5,6 +5,8 @@ namespace Java.IO
     {
         public File(string path) { Path = path; }
 
+        public File(File parent, string child) { Path = System.IO.Path.Combine(parent.Path, child); }
+
         public string Path { get; }
 
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);

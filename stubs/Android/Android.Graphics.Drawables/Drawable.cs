@@ -1,0 +1,7 @@
+// Stand-in for android.graphics.drawable.Drawable: a drawable resource or a bitmap, never painted.
+namespace Android.Graphics.Drawables
+{
+    public class Drawable : Java.Lang.Object
+    {
+    }
+}
