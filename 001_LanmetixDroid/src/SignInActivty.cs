@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Lanmetix.Droid.Data;
 using Lanmetix.Droid.Models;
+using LanmetixDataLib.Model;
 
 namespace Lanmetix.Droid
 {
@@ -63,6 +64,7 @@ namespace Lanmetix.Droid
                 prefSettings.SaveName(response.Model.name);
                 prefSettings.SaveEmail(response.Model.email);
                 prefSettings.SavePhone(response.Model.phoneNumber);
+                LibManager.Instance.GetDB().saveProfiledata(new ProfClass { ID = 1, Name = response.Model.name, Email = response.Model.email, ServerId = response.Model.userId });
                 StartActivity(new Intent(Application.Context, typeof(SplashActivity)));
             }
             else

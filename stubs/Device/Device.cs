@@ -34,10 +34,17 @@ namespace Lanmetix.Device
                 ["menu"] = arg => Ui(() => Menu(Unquote(arg))),
                 ["dialog"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.LastOrDefault()?.Answer(Unquote(arg)) ?? false)) Show("no dialog choice " + arg); }),
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
+                ["permission"] = arg => Ui(() =>
+                {
+                    var answer = ActivityThread.PermissionRequest ?? throw new ArgumentException("no permission request");
+                    if (arg != "grant" && arg != "deny")
+                        throw new ArgumentException("permission grant|deny");
+                    ActivityThread.PermissionRequest = null;
+                    answer(arg == "grant");
+                }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
                 ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
-                ["permission"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.OfType<PermissionDialog>().LastOrDefault()?.Answer(arg) ?? false)) Show("no permission request to " + arg); }),
                 ["offline"] = arg => ActivityThread.Offline = arg == "on",
             };
             ActivityThread.Start(Assembly.Load("Lanmetix.Droid"), dataDir, Show);

@@ -52,6 +52,8 @@ namespace Android.App
 
         public virtual void OnBackPressed() => Finish();
 
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
         public virtual void Finish()
         {
             if (IsFinishing)

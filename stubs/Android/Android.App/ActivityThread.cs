@@ -15,6 +15,8 @@ namespace Android.App
         public static Assembly App { get; private set; }
         public static string DataDir { get; private set; }
         public static bool Offline { get; set; }
+        internal static readonly Dictionary<string, bool> Permissions = new Dictionary<string, bool>();
+        internal static Action<bool> PermissionRequest;
         public static readonly List<Activity> Activities = new List<Activity>();
         public static readonly List<Dialog> Dialogs = new List<Dialog>();
         internal static readonly Dictionary<Type, Service> Services = new Dictionary<Type, Service>();
@@ -32,6 +34,8 @@ namespace Android.App
             DataDir = Path.GetFullPath(dataDir);
             show = output;
             Offline = false;
+            Permissions.Clear();
+            PermissionRequest = null;
             Activities.Clear();
             Dialogs.Clear();
             Services.Clear();

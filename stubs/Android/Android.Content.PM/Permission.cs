@@ -1,4 +1,4 @@
-// Stand-in for android.content.pm.PackageManager's permission results.
+// Stand-in for Android.Content.PM.Permission: a permission's state.
 namespace Android.Content.PM
 {
     public enum Permission

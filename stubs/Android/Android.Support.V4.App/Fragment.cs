@@ -1,10 +1,8 @@
 // Stand-in for the support library's Fragment: moved through its lifecycle by its activity's FragmentManager.
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.Content.Res;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 
 namespace Android.Support.V4.App
@@ -51,10 +49,9 @@ namespace Android.Support.V4.App
 
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
-        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
 
-        public void RequestPermissions(string[] permissions, int requestCode) =>
-            new PermissionDialog(Activity, permissions, results => OnRequestPermissionsResult(requestCode, permissions, results)).Show();
+        public void RequestPermissions(string[] permissions, int requestCode) => ActivityCompat.RequestPermissions(Activity, permissions, requestCode);
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 

@@ -19,6 +19,13 @@ namespace Android.Support.V4.App
                 base.OnBackPressed();
         }
 
+        // The answer to a permission request goes on to the fragments, whichever asked.
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            foreach (var f in SupportFragmentManager.Added.ToArray())
+                f.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
         internal void StartActivityFromFragment(Fragment fragment, Intent intent, int requestCode)
         {
             resultFragments[requestCode] = fragment;

@@ -1,5 +1,5 @@
 // Stand-in for the support library's ContextCompat.
-using Android.App;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Content.PM;
 
@@ -10,6 +10,6 @@ namespace Android.Support.V4.Content
         public static int GetColor(Context context, int id) => context.Resources.GetColor(id);
 
         public static Permission CheckSelfPermission(Context context, string permission) =>
-            PermissionDialog.IsGranted(permission) ? Permission.Granted : Permission.Denied;
+            Android.App.ActivityThread.Permissions.GetValueOrDefault(permission) ? Permission.Granted : Permission.Denied;
     }
 }
