@@ -87,7 +87,7 @@ namespace Android.App
             a.Intent = intent;
             a.Caller = caller;
             a.RequestCode = requestCode;
-            a.Title = component.GetCustomAttribute<ActivityAttribute>()?.Label ?? intent.Component.Name;
+            a.Title = component.GetCustomAttribute<ActivityAttribute>()?.Label ?? component.Name;
             Activities.Add(a);
             a.Create();
             if (prev != null)
