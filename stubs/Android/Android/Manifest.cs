@@ -5,6 +5,8 @@ namespace Android
     {
         public static class Permission
         {
+            public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
             public const string Camera = "android.permission.CAMERA";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
         }
