@@ -73,7 +73,7 @@ namespace Lanmetix.Tests
             Run(device, "type fullnameedittext1 Ravi Kumar", "tap dateedittext1", "dialog 1989-12-31", "menu Calendar");
             var user = BackendUser("prof1@example.com");
             Assert.Equal("Ravi Kumar", (string)user["name"]);
-            Assert.StartsWith("1989-12-31", (string)user["dateOfBirth"]);
+            Assert.Equal(new DateTime(1989, 12, 31), (DateTime)user["dateOfBirth"]);
             Assert.Equal(((long)user["userId"], "Ravi Kumar"), (Row().ServerId, Row().Name));
         }
 
