@@ -5,10 +5,13 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
 using Android.Views;
 using Android.Widget;
+using Firebase.Iid;
+using Firebase.Messaging;
 
 namespace Lanmetix.Device
 {
@@ -34,6 +37,10 @@ namespace Lanmetix.Device
                 ["menu"] = arg => Ui(() => Menu(Unquote(arg))),
                 ["dialog"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.LastOrDefault()?.Answer(Unquote(arg)) ?? false)) Show("no dialog choice " + arg); }),
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
+                ["notifications"] = arg => Ui(() => ActivityThread.Notifications.Select((n, i) => $"[notification] {i + 1}) {n}").DefaultIfEmpty("[notification] none").ToList().ForEach(Show)),
+                ["notification"] = arg => Ui(() => Notification(Unquote(arg)).Tap()),
+                ["push"] = arg => Ui(() => ActivityThread.StartService("com.google.firebase.MESSAGING_EVENT", s => ((FirebaseMessagingService)s).OnMessageReceived(new RemoteMessage(Data(arg))))),
+                ["token"] = arg => Ui(() => { FirebaseInstanceId.Instance.Token = Unquote(arg); ActivityThread.StartService("com.google.firebase.INSTANCE_ID_EVENT", s => ((FirebaseInstanceIdService)s).OnTokenRefresh()); }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
             };
@@ -125,6 +132,15 @@ namespace Lanmetix.Device
                 || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name) ?? throw new ArgumentException("no menu item " + name);
             a.OnOptionsItemSelected(item);
         }
+
+        // A push message's data: key=value pairs, a value quoted or running up to the next key.
+        static Dictionary<string, string> Data(string arg) => Regex.Matches(arg, @"(\w+)=(?:""([^""]*)""|(.*?))(?=\s+\w+=|\s*$)")
+            .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value);
+
+        // A notification in the drawer by its number there, else by its title or text.
+        static Notification Notification(string name) =>
+            int.TryParse(name, out int n) && n > 0 && n <= ActivityThread.Notifications.Count ? ActivityThread.Notifications[n - 1]
+            : ActivityThread.Notifications.FirstOrDefault(x => x.ToString().Contains(name, StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("no notification " + name);
 
         // The screen: the top activity's title, each visible view with its id name, type, text and state, and the open dialogs.
         public string Screen()

@@ -17,6 +17,7 @@ namespace Android.App
         public static bool Offline { get; set; }
         public static readonly List<Activity> Activities = new List<Activity>();
         public static readonly List<Dialog> Dialogs = new List<Dialog>();
+        internal static readonly List<Notification> Notifications = new List<Notification>();
         internal static readonly Dictionary<Type, Service> Services = new Dictionary<Type, Service>();
         internal static readonly Dictionary<string, ISharedPreferences> Prefs = new Dictionary<string, ISharedPreferences>();
         static Action<string> show = Console.WriteLine;
@@ -34,6 +35,7 @@ namespace Android.App
             Offline = false;
             Activities.Clear();
             Dialogs.Clear();
+            Notifications.Clear();
             Services.Clear();
             Prefs.Clear();
             Directory.CreateDirectory(FilesDir);
@@ -118,6 +120,14 @@ namespace Android.App
             }
             then(s);
             return s;
+        }
+
+        // Starts the app's service whose [Service] has an [IntentFilter] of the action, as the manifest routes it.
+        internal static Service StartService(string action, Action<Service> then)
+        {
+            var type = App.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ServiceAttribute>() != null
+                && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action))) ?? throw new ArgumentException("no service for " + action);
+            return StartService(new Intent(Application.Context, type) { Action = action }, then);
         }
     }
 }

@@ -6,6 +6,8 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute : Attribute
     {
-        public IntentFilterAttribute(string[] actions) { }
+        public IntentFilterAttribute(string[] actions) { Actions = actions; }
+
+        public string[] Actions { get; }
     }
 }

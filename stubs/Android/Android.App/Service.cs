@@ -16,7 +16,7 @@ namespace Android.App
 
         public virtual void OnDestroy() { }
 
-        public void StartForeground(int id, Notification notification) => notification.Post();
+        public void StartForeground(int id, Notification notification) => notification.Post(id);
 
         public void StopSelf()
         {

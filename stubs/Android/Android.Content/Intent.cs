@@ -27,6 +27,8 @@ namespace Android.Content
 
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
 
+        public Intent AddFlags(ActivityFlags flags) => SetFlags(Flags | flags);
+
         public Intent PutExtra(string name, string value) => Put(name, value);
 
         public Intent PutExtra(string name, int value) => Put(name, value);

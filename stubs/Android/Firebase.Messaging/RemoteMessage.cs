@@ -1,0 +1,12 @@
+// Stand-in for Firebase's RemoteMessage: a push message's key/value data.
+using System.Collections.Generic;
+
+namespace Firebase.Messaging
+{
+    public class RemoteMessage : Java.Lang.Object
+    {
+        public RemoteMessage(IDictionary<string, string> data) { Data = data; }
+
+        public IDictionary<string, string> Data { get; }
+    }
+}
