@@ -19,6 +19,7 @@ namespace Android.App
         internal static Action<bool> PermissionRequest;
         public static readonly List<Activity> Activities = new List<Activity>();
         public static readonly List<Dialog> Dialogs = new List<Dialog>();
+        internal static readonly List<Notification> Notifications = new List<Notification>();
         internal static readonly Dictionary<Type, Service> Services = new Dictionary<Type, Service>();
         internal static readonly Dictionary<string, ISharedPreferences> Prefs = new Dictionary<string, ISharedPreferences>();
         static Action<string> show = Console.WriteLine;
@@ -38,6 +39,7 @@ namespace Android.App
             PermissionRequest = null;
             Activities.Clear();
             Dialogs.Clear();
+            Notifications.Clear();
             Services.Clear();
             Prefs.Clear();
             Directory.CreateDirectory(FilesDir);
@@ -123,6 +125,14 @@ namespace Android.App
             }
             then(s);
             return s;
+        }
+
+        // Starts the app's service whose [Service] has an [IntentFilter] of the action, as the manifest routes it.
+        internal static Service StartService(string action, Action<Service> then)
+        {
+            var type = App.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ServiceAttribute>() != null
+                && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action))) ?? throw new ArgumentException("no service for " + action);
+            return StartService(new Intent(Application.Context, type) { Action = action }, then);
         }
     }
 }
