@@ -16,6 +16,7 @@ namespace Lanmetix.Droid
         {
             (Resource.Id.navdrawer_item_today, "Calendar", typeof(CalenderFragment)),
             (Resource.Id.navdrawer_item_festivals, "Festivals", typeof(FestivalFragment)),
+            (Resource.Id.navdrawer_item_profile, "Profile", typeof(ProfileFragment)),
         };
 
         protected override void OnCreate(Bundle savedInstanceState)

@@ -6,4 +6,3 @@ namespace Android.Gms.Location.Places.UI { class Placeholder { } }
 namespace Firebase.Auth { class Placeholder { } }
 namespace Android.Gms.Common { class Placeholder { } }
 namespace Android.Gms.Maps.Model { class Placeholder { } }
-namespace Refractored.Controls { class Placeholder { } }

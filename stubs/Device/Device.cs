@@ -37,12 +37,22 @@ namespace Lanmetix.Device
                 ["menu"] = arg => Ui(() => Menu(Unquote(arg))),
                 ["dialog"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.LastOrDefault()?.Answer(Unquote(arg)) ?? false)) Show("no dialog choice " + arg); }),
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
+                ["permission"] = arg => Ui(() =>
+                {
+                    var answer = ActivityThread.PermissionRequest ?? throw new ArgumentException("no permission request");
+                    if (arg != "grant" && arg != "deny")
+                        throw new ArgumentException("permission grant|deny");
+                    ActivityThread.PermissionRequest = null;
+                    answer(arg == "grant");
+                }),
                 ["notifications"] = arg => Ui(() => ActivityThread.Notifications.Select((n, i) => $"[notification] {i + 1}) {n}").DefaultIfEmpty("[notification] none").ToList().ForEach(Show)),
                 ["notification"] = arg => Ui(() => Notification(Unquote(arg)).Tap()),
                 ["push"] = arg => Ui(() => ActivityThread.StartService("com.google.firebase.MESSAGING_EVENT", s => ((FirebaseMessagingService)s).OnMessageReceived(new RemoteMessage(Data(arg))))),
                 ["token"] = arg => Ui(() => { FirebaseInstanceId.Instance.Token = Unquote(arg); ActivityThread.StartService("com.google.firebase.INSTANCE_ID_EVENT", s => ((FirebaseInstanceIdService)s).OnTokenRefresh()); }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
+                ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
+                ["offline"] = arg => ActivityThread.Offline = arg == "on",
             };
             ActivityThread.Start(Assembly.Load("Lanmetix.Droid"), dataDir, Show);
             ActivityThread.WaitIdle(Settle);

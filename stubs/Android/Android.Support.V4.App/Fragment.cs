@@ -49,7 +49,11 @@ namespace Android.Support.V4.App
 
         public virtual void OnDetach() { }
 
-        public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
+        public void RequestPermissions(string[] permissions, int requestCode) => ActivityCompat.RequestPermissions(Activity, permissions, requestCode);
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 

@@ -19,6 +19,13 @@ namespace Android.Support.V4.App
                 base.OnBackPressed();
         }
 
+        // The answer to a permission request goes on to the fragments, whichever asked.
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            foreach (var f in SupportFragmentManager.Added.ToArray())
+                f.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
         internal void StartActivityFromFragment(Fragment fragment, Intent intent, int requestCode)
         {
             resultFragments[requestCode] = fragment;
@@ -52,7 +59,7 @@ namespace Android.Support.V4.App
         internal override void ActivityResult(int requestCode, Result resultCode, Intent data)
         {
             if (resultFragments.Remove(requestCode, out var fragment))
-                fragment.OnActivityResult(requestCode, resultCode, data);
+                fragment.OnActivityResult(requestCode, (int)resultCode, data);
             else
                 base.ActivityResult(requestCode, resultCode, data);
         }
