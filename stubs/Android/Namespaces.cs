@@ -4,4 +4,3 @@ namespace Android.Views.InputMethods { class Placeholder { } }
 namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
 namespace Android.Gms.Location.Places.UI { class Placeholder { } }
 namespace Firebase.Auth { class Placeholder { } }
-namespace Refractored.Controls { class Placeholder { } }

@@ -20,6 +20,7 @@ namespace Android.App
         internal static Action<bool> PermissionRequest;
         public static readonly List<Activity> Activities = new List<Activity>();
         public static readonly List<Dialog> Dialogs = new List<Dialog>();
+        internal static readonly List<Notification> Notifications = new List<Notification>();
         internal static readonly Dictionary<Type, Service> Services = new Dictionary<Type, Service>();
         internal static readonly Dictionary<string, ISharedPreferences> Prefs = new Dictionary<string, ISharedPreferences>();
         static Action<string> show = Console.WriteLine;
@@ -40,6 +41,7 @@ namespace Android.App
             PermissionRequest = null;
             Activities.Clear();
             Dialogs.Clear();
+            Notifications.Clear();
             Services.Clear();
             Prefs.Clear();
             Directory.CreateDirectory(FilesDir);
@@ -74,21 +76,22 @@ namespace Android.App
 
         internal static void Launch(Intent intent, Activity caller, int requestCode)
         {
-            if (intent.Component == null)
+            var component = intent.Component ?? (Provider.PhotoActivity.Handles(intent.Action) ? typeof(Provider.PhotoActivity) : null);
+            if (component == null)
             {
                 Show("[intent] " + intent.Action);
                 return;
             }
-            if ((intent.Flags & ActivityFlags.ClearTop) != 0 && Activities.Any(x => x.GetType() == intent.Component))
-                foreach (var above in Activities.SkipWhile(x => x.GetType() != intent.Component).ToList())
+            if ((intent.Flags & ActivityFlags.ClearTop) != 0 && Activities.Any(x => x.GetType() == component))
+                foreach (var above in Activities.SkipWhile(x => x.GetType() != component).ToList())
                     above.Finish();
             var prev = Top;
             prev?.Pause();
-            var a = (Activity)Activator.CreateInstance(intent.Component);
+            var a = (Activity)Activator.CreateInstance(component);
             a.Intent = intent;
             a.Caller = caller;
             a.RequestCode = requestCode;
-            a.Title = intent.Component.GetCustomAttribute<ActivityAttribute>()?.Label ?? intent.Component.Name;
+            a.Title = component.GetCustomAttribute<ActivityAttribute>()?.Label ?? component.Name;
             Activities.Add(a);
             a.Create();
             if (prev != null)
@@ -124,6 +127,14 @@ namespace Android.App
             }
             then(s);
             return s;
+        }
+
+        // Starts the app's service whose [Service] has an [IntentFilter] of the action, as the manifest routes it.
+        internal static Service StartService(string action, Action<Service> then)
+        {
+            var type = App.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ServiceAttribute>() != null
+                && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action))) ?? throw new ArgumentException("no service for " + action);
+            return StartService(new Intent(Application.Context, type) { Action = action }, then);
         }
     }
 }

@@ -7,6 +7,8 @@ using Android.Views;
 
 namespace Android.Support.V4.App
 {
+    using View = Android.Views.View;
+
     public class Fragment : Java.Lang.Object
     {
         internal int ContainerId, State;
@@ -47,9 +49,11 @@ namespace Android.Support.V4.App
 
         public virtual void OnDetach() { }
 
-        public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
+        public void RequestPermissions(string[] permissions, int requestCode) => ActivityCompat.RequestPermissions(Activity, permissions, requestCode);
 
         public string GetString(int resId) => Resources.GetString(resId);
 

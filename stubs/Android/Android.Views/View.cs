@@ -28,7 +28,11 @@ namespace Android.Views
 
         public float Alpha { get; set; } = 1f;
 
+        public Android.Graphics.Drawables.Drawable Background { get; set; }
+
         public ViewGroup Parent { get; internal set; }
+
+        public TextAlignment TextAlignment { get; set; }
 
         public Resources Resources => Context.Resources;
 
@@ -48,6 +52,11 @@ namespace Android.Views
             LongClick?.Invoke(this, e);
             return LongClick != null && e.Handled;
         }
+
+        // Nothing is drawn: backgrounds are not kept.
+        public void SetBackgroundResource(int resid) { }
+
+        public void SetBackgroundColor(Android.Graphics.Color color) { }
 
         public bool Post(Action action)
         {
