@@ -17,6 +17,7 @@ namespace Lanmetix.Droid
             (Resource.Id.navdrawer_item_today, "Calendar", typeof(CalenderFragment)),
             (Resource.Id.navdrawer_item_festivals, "Festivals", typeof(FestivalFragment)),
             (Resource.Id.navdrawer_item_profile, "Profile", typeof(ProfileFragment)),
+            (Resource.Id.navdrawer_item_settings, "Settings", typeof(SettingsFragmentNew)),
         };
 
         protected override void OnCreate(Bundle savedInstanceState)

@@ -4,5 +4,3 @@ namespace Android.Views.InputMethods { class Placeholder { } }
 namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
 namespace Android.Gms.Location.Places.UI { class Placeholder { } }
 namespace Firebase.Auth { class Placeholder { } }
-namespace Android.Gms.Common { class Placeholder { } }
-namespace Android.Gms.Maps.Model { class Placeholder { } }

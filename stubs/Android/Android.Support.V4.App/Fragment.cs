@@ -55,6 +55,8 @@ namespace Android.Support.V4.App
 
         public void RequestPermissions(string[] permissions, int requestCode) => ActivityCompat.RequestPermissions(Activity, permissions, requestCode);
 
+        public string GetString(int resId) => Resources.GetString(resId);
+
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityFromFragment(this, intent, requestCode);

@@ -19,5 +19,7 @@ namespace Android.Util
         public static int Info(string tag, string msg) => Write("I", tag, msg);
 
         public static int Error(string tag, string msg) => Write("E", tag, msg);
+
+        public static int Error(string tag, string format, params object[] args) => Write("E", tag, string.Format(format, args));
     }
 }
