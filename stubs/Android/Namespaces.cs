@@ -4,11 +4,7 @@ namespace Android.Views.InputMethods { class Placeholder { } }
 namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
 namespace Android.Gms.Location.Places.UI { class Placeholder { } }
 namespace Firebase.Auth { class Placeholder { } }
-namespace Android.Gms.Common { class Placeholder { } }
-namespace Android.Gms.Maps.Model { class Placeholder { } }
-namespace Refractored.Controls { class Placeholder { } }
 namespace Android.Telephony { class Placeholder { } }
 namespace Android.Webkit { class Placeholder { } }
-namespace Android.Gms.Maps { class Placeholder { } }
 namespace Android.Gms.Ads.Formats { class Placeholder { } }
 namespace HockeyApp.Android { class Placeholder { } }

@@ -1,10 +1,12 @@
 // The stand-in device: runs the app from its MainLauncher activity, shows its screen and does what a person does at the phone.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
 using Android.Provider;
@@ -12,6 +14,8 @@ using Android.Support.V4.View;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
+using Firebase.Iid;
+using Firebase.Messaging;
 
 namespace Lanmetix.Device
 {
@@ -32,13 +36,32 @@ namespace Lanmetix.Device
                 ["type"] = arg => { var (view, text) = Split(arg); Ui(() => Find<TextView>(view).Text = text); },
                 ["tap"] = arg => Ui(() => { var v = Find<View>(Unquote(arg)); if (v.Enabled) v.PerformClick(); else Show(Unquote(arg) + " is disabled"); }),
                 ["longpress"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformLongClick()),
-                ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<AdapterView>(view), item)); },
+                ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<View>(view) is AutoCompleteTextView a ? a.DropDown : Find<AdapterView>(view), item)); },
                 ["check"] = arg => { var (view, on) = Split(arg); Ui(() => { var b = Find<CompoundButton>(view); if (b.Checked != (on == "on")) b.PerformClick(); }); },
                 ["menu"] = arg => Ui(() => Menu(Unquote(arg))),
                 ["dialog"] = arg => Ui(() => { if (!(ActivityThread.Dialogs.LastOrDefault()?.Answer(Unquote(arg)) ?? false)) Show("no dialog choice " + arg); }),
                 ["back"] = arg => Ui(() => { var d = ActivityThread.Dialogs.LastOrDefault(); if (d != null) d.Cancel(); else ActivityThread.Top?.OnBackPressed(); }),
+                ["location"] = arg =>
+                {
+                    var at = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+                    ActivityThread.Location = new Android.Locations.Location("gps") { Latitude = at[0], Longitude = at[1] };
+                },
+                ["permission"] = arg => Ui(() =>
+                {
+                    var answer = ActivityThread.PermissionRequest ?? throw new ArgumentException("no permission request");
+                    if (arg != "grant" && arg != "deny")
+                        throw new ArgumentException("permission grant|deny");
+                    ActivityThread.PermissionRequest = null;
+                    answer(arg == "grant");
+                }),
+                ["notifications"] = arg => Ui(() => ActivityThread.Notifications.Select((n, i) => $"[notification] {i + 1}) {n}").DefaultIfEmpty("[notification] none").ToList().ForEach(Show)),
+                ["notification"] = arg => Ui(() => Notification(Unquote(arg)).Tap()),
+                ["push"] = arg => Ui(() => ActivityThread.StartService("com.google.firebase.MESSAGING_EVENT", s => ((FirebaseMessagingService)s).OnMessageReceived(new RemoteMessage(Data(arg))))),
+                ["token"] = arg => Ui(() => { FirebaseInstanceId.Instance.Token = Unquote(arg); ActivityThread.StartService("com.google.firebase.INSTANCE_ID_EVENT", s => ((FirebaseInstanceIdService)s).OnTokenRefresh()); }),
                 ["wait"] = arg => Thread.Sleep(TimeSpan.FromSeconds(arg == "" ? 0 : double.Parse(arg))),
                 ["screen"] = arg => { },
+                ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
+                ["offline"] = arg => ActivityThread.Offline = arg == "on",
                 ["swipe"] = arg => Ui(() => (Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<ViewPager>().FirstOrDefault() ?? throw new ArgumentException("nothing to swipe"))
                     .Swipe(arg == "next" || (arg == "back" ? false : throw new ArgumentException("swipe next|back")))),
                 ["events"] = arg => Ui(() => { var events = CalendarProvider.Events(); events.ForEach(Show); Show(events.Count + " events"); }),
@@ -135,6 +158,15 @@ namespace Lanmetix.Device
             else
                 a.OnOptionsItemSelected(a?.OptionsMenu?.Items.FirstOrDefault(Named) ?? throw new ArgumentException("no menu item " + name));
         }
+
+        // A push message's data: key=value pairs, a value quoted or running up to the next key.
+        static Dictionary<string, string> Data(string arg) => Regex.Matches(arg, @"(\w+)=(?:""([^""]*)""|(.*?))(?=\s+\w+=|\s*$)")
+            .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value);
+
+        // A notification in the drawer by its number there, else by its title or text.
+        static Notification Notification(string name) =>
+            int.TryParse(name, out int n) && n > 0 && n <= ActivityThread.Notifications.Count ? ActivityThread.Notifications[n - 1]
+            : ActivityThread.Notifications.FirstOrDefault(x => x.ToString().Contains(name, StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("no notification " + name);
 
         // The screen: the top activity's title, each visible view with its id name, type, text and state, and the open dialogs.
         public string Screen()

@@ -51,6 +51,12 @@ namespace Android.Support.V4.App
 
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
+        public void RequestPermissions(string[] permissions, int requestCode) => ActivityCompat.RequestPermissions(Activity, permissions, requestCode);
+
+        public string GetString(int resId) => Resources.GetString(resId);
+
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityFromFragment(this, intent, requestCode);

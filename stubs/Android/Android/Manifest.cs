@@ -7,6 +7,10 @@ namespace Android
         {
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+            public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";
+            public const string Internet = "android.permission.INTERNET";
+            public const string Camera = "android.permission.CAMERA";
+            public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
         }
     }
 }
