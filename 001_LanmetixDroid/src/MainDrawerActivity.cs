@@ -18,6 +18,9 @@ namespace Lanmetix.Droid
             (Resource.Id.navdrawer_item_festivals, "Festivals", typeof(FestivalFragment)),
             (Resource.Id.navdrawer_item_profile, "Profile", typeof(ProfileFragment)),
             (Resource.Id.navdrawer_item_settings, "Settings", typeof(SettingsFragmentNew)),
+            (Resource.Id.navdrawer_item_ucalhistory, "Purchases", typeof(SyncHistoryActivity)),
+            (Resource.Id.navdrawer_item_ucal, "Calendar Sync", typeof(IncludeCalWidget.CalSyncMonthsSelectionActivity)),
+            (Resource.Id.navdrawer_item_ucalwizard, "Sync Wizard", typeof(IncludeCalWidget.WizarMain)),
         };
 
         protected override void OnCreate(Bundle savedInstanceState)

@@ -9,6 +9,9 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
+using Android.Provider;
+using Android.Support.V4.View;
+using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using Firebase.Iid;
@@ -31,7 +34,7 @@ namespace Lanmetix.Device
             Commands = new Dictionary<string, Action<string>>
             {
                 ["type"] = arg => { var (view, text) = Split(arg); Ui(() => Find<TextView>(view).Text = text); },
-                ["tap"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformClick()),
+                ["tap"] = arg => Ui(() => { var v = Find<View>(Unquote(arg)); if (v.Enabled) v.PerformClick(); else Show(Unquote(arg) + " is disabled"); }),
                 ["longpress"] = arg => Ui(() => Find<View>(Unquote(arg)).PerformLongClick()),
                 ["pick"] = arg => { var (view, item) = Split(arg); Ui(() => Pick(Find<View>(view) is AutoCompleteTextView a ? a.DropDown : Find<AdapterView>(view), item)); },
                 ["check"] = arg => { var (view, on) = Split(arg); Ui(() => { var b = Find<CompoundButton>(view); if (b.Checked != (on == "on")) b.PerformClick(); }); },
@@ -59,6 +62,9 @@ namespace Lanmetix.Device
                 ["screen"] = arg => { },
                 ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
                 ["offline"] = arg => ActivityThread.Offline = arg == "on",
+                ["swipe"] = arg => Ui(() => (Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<ViewPager>().FirstOrDefault() ?? throw new ArgumentException("nothing to swipe"))
+                    .Swipe(arg == "next" || (arg == "back" ? false : throw new ArgumentException("swipe next|back")))),
+                ["events"] = arg => Ui(() => { var events = CalendarProvider.Events(); events.ForEach(Show); Show(events.Count + " events"); }),
             };
             ActivityThread.Start(Assembly.Load("Lanmetix.Droid"), dataDir, Show);
             ActivityThread.WaitIdle(Settle);
@@ -141,12 +147,16 @@ namespace Lanmetix.Device
             list.Pick(index);
         }
 
+        // An item of a toolbar's menu or of the options menu.
         static void Menu(string name)
         {
             var a = ActivityThread.Top;
-            var item = a?.OptionsMenu?.Items.FirstOrDefault(i => Same(i.TitleFormatted.ToString(), name)
-                || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name) ?? throw new ArgumentException("no menu item " + name);
-            a.OnOptionsItemSelected(item);
+            bool Named(IMenuItem i) => Same(i.TitleFormatted.ToString(), name) || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name;
+            var toolbar = Visible(a?.Content).Select(x => x.View).OfType<Toolbar>().FirstOrDefault(t => t.Menu.Items.Any(Named));
+            if (toolbar != null)
+                toolbar.Click(toolbar.Menu.Items.First(Named));
+            else
+                a.OnOptionsItemSelected(a?.OptionsMenu?.Items.FirstOrDefault(Named) ?? throw new ArgumentException("no menu item " + name));
         }
 
         // A push message's data: key=value pairs, a value quoted or running up to the next key.

@@ -10,5 +10,9 @@ namespace Android.Database
         string GetString(int columnIndex);
 
         int GetColumnIndexOrThrow(string columnName);
+
+        bool MoveToNext();
+
+        int GetInt(int columnIndex);
     }
 }

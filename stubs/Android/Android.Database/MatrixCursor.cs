@@ -24,5 +24,9 @@ namespace Android.Database
 
         public int GetColumnIndexOrThrow(string columnName) =>
             Array.IndexOf(columns, columnName) is int i && i >= 0 ? i : throw new ArgumentException("column '" + columnName + "' does not exist");
+
+        public bool MoveToNext() => ++position < rows.Count;
+
+        public int GetInt(int columnIndex) => Convert.ToInt32(rows[position][columnIndex]);
     }
 }

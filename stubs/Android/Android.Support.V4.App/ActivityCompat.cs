@@ -21,5 +21,9 @@ namespace Android.Support.V4.App
                 activity.OnRequestPermissionsResult(requestCode, permissions, permissions.Select(p => grant ? Permission.Granted : Permission.Denied).ToArray());
             };
         }
+
+        public interface IOnRequestPermissionsResultCallback
+        {
+        }
     }
 }

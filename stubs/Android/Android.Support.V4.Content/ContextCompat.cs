@@ -7,7 +7,7 @@ namespace Android.Support.V4.Content
 {
     public static class ContextCompat
     {
-        public static int GetColor(Context context, int id) => context.Resources.GetColor(id);
+        public static int GetColor(Context context, int id) => context.Resources.GetColor(id).ToArgb();
 
         public static Permission CheckSelfPermission(Context context, string permission) =>
             Android.App.ActivityThread.Permissions.GetValueOrDefault(permission) ? Permission.Granted : Permission.Denied;

@@ -34,6 +34,8 @@ namespace Android.Views
 
         public TextAlignment TextAlignment { get; set; }
 
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
         public Resources Resources => Context.Resources;
 
         public event EventHandler Click;
@@ -57,6 +59,8 @@ namespace Android.Views
         public void SetBackgroundResource(int resid) { }
 
         public void SetBackgroundColor(Android.Graphics.Color color) { }
+
+        public void SetPadding(int left, int top, int right, int bottom) { }
 
         public bool Post(Action action)
         {
