@@ -1,5 +1,4 @@
 // Stand-in for android.app.Activity: its lifecycle is run by the device's ActivityThread on the UI thread.
-using System;
 using Android.Content;
 using Android.OS;
 using Android.Views;
@@ -21,8 +20,6 @@ namespace Android.App
         public string Title { get; set; }
 
         public bool IsFinishing { get; private set; }
-
-        public Application Application => (Application)Application.Context;
 
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
 
@@ -74,21 +71,11 @@ namespace Android.App
 
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
-        public void RunOnUiThread(Action action)
-        {
-            if (Looper.MainLooper.IsCurrentThread)
-                action();
-            else
-                ActivityThread.Post(action);
-        }
-
         public virtual void StartActivityForResult(Intent intent, int requestCode) =>
             ActivityThread.Post(() => ActivityThread.Launch(intent, this, requestCode));
 
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
             ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
-
-        public void SetResult(Result resultCode) => SetResult(resultCode, null);
 
         public void SetResult(Result resultCode, Intent data)
         {

@@ -9,8 +9,6 @@ namespace Android.App
 
         public Context Context { get; }
 
-        public bool IsShowing => ActivityThread.Dialogs.Contains(this);
-
         public virtual void Show()
         {
             ActivityThread.Dialogs.Add(this);

@@ -4,7 +4,5 @@ namespace Android.App
     [System.Flags]
     public enum StartCommandFlags
     {
-        Redelivery = 1,
-        Retry = 2,
     }
 }

@@ -3,7 +3,6 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Unspecified = -1,
         Portrait = 1,
     }
 }

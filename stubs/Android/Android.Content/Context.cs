@@ -3,7 +3,6 @@ using System;
 using Android.App;
 using Android.Content.Res;
 using Android.Net;
-using Android.Runtime;
 
 namespace Android.Content
 {
@@ -11,10 +10,6 @@ namespace Android.Content
     {
         public const string ConnectivityService = "connectivity";
         public const string NotificationService = "notification";
-
-        protected Context() { }
-
-        protected Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
         public virtual Resources Resources => Resources.System;
 

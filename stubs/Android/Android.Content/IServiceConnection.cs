@@ -6,7 +6,5 @@ namespace Android.Content
     public interface IServiceConnection : Android.Runtime.IJavaObject
     {
         void OnServiceConnected(ComponentName name, IBinder service);
-
-        void OnServiceDisconnected(ComponentName name);
     }
 }

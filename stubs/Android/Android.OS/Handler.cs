@@ -5,10 +5,6 @@ namespace Android.OS
 {
     public class Handler : Java.Lang.Object
     {
-        public Handler() { }
-
-        public Handler(Looper looper) { }
-
         public bool Post(Action action)
         {
             Looper.MainLooper.Post(action);

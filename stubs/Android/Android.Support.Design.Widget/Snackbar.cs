@@ -9,7 +9,6 @@ namespace Android.Support.Design.Widget
     public class Snackbar : Java.Lang.Object
     {
         public const int LengthIndefinite = -2;
-        public const int LengthShort = -1;
         public const int LengthLong = 0;
 
         readonly string text;

@@ -5,8 +5,6 @@ namespace Android.Views
     {
         int Size();
 
-        IMenuItem GetItem(int index);
-
         IMenuItem Add(int groupId, int itemId, int order, string title);
     }
 }

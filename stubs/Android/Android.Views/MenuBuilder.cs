@@ -9,8 +9,6 @@ namespace Android.Views
 
         public int Size() => Items.Count;
 
-        public IMenuItem GetItem(int index) => Items[index];
-
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
             var item = new Item(itemId, title);

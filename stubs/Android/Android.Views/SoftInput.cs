@@ -6,7 +6,6 @@ namespace Android.Views
     [Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
         StateHidden = 2,
     }
 }

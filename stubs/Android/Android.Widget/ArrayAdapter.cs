@@ -26,7 +26,5 @@ namespace Android.Widget
         public override long GetItemId(int position) => position;
 
         public override View GetView(int position, View convertView, ViewGroup parent) => new TextView(context) { Text = items[position]?.ToString() };
-
-        public void SetDropDownViewResource(int resource) { }
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for android.widget.Button.
-using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Widget
@@ -11,7 +9,5 @@ namespace Android.Widget
         public Button(Context context) : base(context) { }
 
         public Button(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected Button(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for android.widget.FrameLayout.
-using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -12,7 +10,5 @@ namespace Android.Widget
         public FrameLayout(Context context) : base(context) { }
 
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

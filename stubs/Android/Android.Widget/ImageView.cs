@@ -11,8 +11,6 @@ namespace Android.Widget
     {
         string shown = "";
 
-        public ImageView(Context context) : base(context) { }
-
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public Drawable Drawable { get; private set; }

@@ -7,8 +7,6 @@ namespace Android.Widget
 {
     public class ProgressBar : View
     {
-        public ProgressBar(Context context) : base(context) { }
-
         public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for android.widget.TextView: its text and hint, and TextChanged when the text is set.
 using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;
@@ -15,8 +14,6 @@ namespace Android.Widget
         public TextView(Context context) : base(context) { }
 
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public string Text
         {

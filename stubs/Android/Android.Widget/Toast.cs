@@ -12,8 +12,6 @@ namespace Android.Widget
 
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text);
 
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast(context.Resources.GetString(resId));
-
         public void Show() => ActivityThread.Show("[toast] " + text);
     }
 }

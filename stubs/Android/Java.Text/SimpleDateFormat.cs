@@ -1,5 +1,4 @@
 // Stand-in for java.text.SimpleDateFormat, for the patterns whose letters .NET reads alike (yyyy MM dd HH mm ss).
-using System;
 using System.Globalization;
 
 namespace Java.Text
@@ -16,12 +15,6 @@ namespace Java.Text
         public string Format(Java.Util.Date date)
         {
             return date.ToLocalDateTime().ToString(pattern, CultureInfo.InvariantCulture);
-        }
-
-        public Java.Util.Date Parse(string text)
-        {
-            var d = DateTime.ParseExact(text, pattern, CultureInfo.InvariantCulture);
-            return new Java.Util.Date(new DateTimeOffset(d).ToUnixTimeMilliseconds());
         }
     }
 }

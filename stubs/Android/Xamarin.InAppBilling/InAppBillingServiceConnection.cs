@@ -26,8 +26,6 @@ namespace Xamarin.InAppBilling
             OnConnected?.Invoke();
         }
 
-        public void OnServiceDisconnected(ComponentName name) => Disconnect();
-
         public void Disconnect() => BillingHandler = null;
     }
 }
