@@ -1,4 +1,4 @@
-// Stand-in for the support library's FragmentActivity: its fragments follow its lifecycle; back pops the fragment back stack first.
+// Stand-in for the support library's FragmentActivity: its fragments follow its lifecycle.
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
@@ -12,12 +12,6 @@ namespace Android.Support.V4.App
         public FragmentActivity() { SupportFragmentManager = new FragmentManager(this); }
 
         public FragmentManager SupportFragmentManager { get; }
-
-        public override void OnBackPressed()
-        {
-            if (!SupportFragmentManager.PopBackStackImmediate())
-                base.OnBackPressed();
-        }
 
         // The answer to a permission request goes on to the fragments, whichever asked.
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)

@@ -1,5 +1,4 @@
-// Stand-in for the support library's FragmentManager: the activity's added fragments and its back stack of transactions.
-using System;
+// Stand-in for the support library's FragmentManager: the activity's added fragments; no transaction is added to a back stack.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,21 +8,12 @@ namespace Android.Support.V4.App
     {
         readonly FragmentActivity activity;
         internal readonly List<Fragment> Added = new List<Fragment>();
-        readonly Stack<Action> backStack = new Stack<Action>();
 
         internal FragmentManager(FragmentActivity activity) { this.activity = activity; }
 
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
 
-        public void PopBackStack() => Android.App.ActivityThread.Post(() => PopBackStackImmediate());
-
-        public bool PopBackStackImmediate()
-        {
-            if (backStack.Count == 0)
-                return false;
-            backStack.Pop()();
-            return true;
-        }
+        public void PopBackStack() { }
 
         internal void MoveAll(int state)
         {
@@ -43,7 +33,5 @@ namespace Android.Support.V4.App
             Added.Remove(f);
             f.MoveTo(activity, 0);
         }
-
-        internal void PushBack(Action undo) => backStack.Push(undo);
     }
 }

@@ -9,45 +9,24 @@ namespace Android.Support.V4.App
     {
         readonly FragmentManager manager;
         readonly List<Action> ops = new List<Action>();
-        readonly List<Action> undo = new List<Action>();
-        bool addToBackStack;
 
         internal FragmentTransaction(FragmentManager manager) { this.manager = manager; }
 
         public FragmentTransaction Add(int containerViewId, Fragment fragment)
         {
             ops.Add(() => manager.Add(fragment, containerViewId));
-            undo.Add(() => manager.Remove(fragment));
             return this;
         }
 
         public FragmentTransaction Replace(int containerViewId, Fragment fragment)
         {
-            var removed = new List<Fragment>();
-            ops.Add(() =>
-            {
-                removed.AddRange(manager.Added.Where(f => f.ContainerId == containerViewId));
-                removed.ForEach(manager.Remove);
-            });
-            Add(containerViewId, fragment);
-            undo.Add(() => removed.ForEach(f => manager.Add(f, containerViewId)));
-            return this;
-        }
-
-        public FragmentTransaction AddToBackStack(string name)
-        {
-            addToBackStack = true;
-            return this;
+            ops.Add(() => manager.Added.Where(f => f.ContainerId == containerViewId).ToList().ForEach(manager.Remove));
+            return Add(containerViewId, fragment);
         }
 
         public int Commit()
         {
-            Android.App.ActivityThread.Post(() =>
-            {
-                ops.ForEach(op => op());
-                if (addToBackStack)
-                    manager.PushBack(() => undo.ForEach(op => op()));
-            });
+            Android.App.ActivityThread.Post(() => ops.ForEach(op => op()));
             return 0;
         }
     }
