@@ -31,14 +31,6 @@ namespace Android.App
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
 
-        protected virtual void OnStart() { }
-
-        protected virtual void OnResume() { }
-
-        protected virtual void OnPause() { }
-
-        protected virtual void OnStop() { }
-
         protected virtual void OnDestroy() { }
 
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
@@ -94,37 +86,17 @@ namespace Android.App
 
         internal virtual void Start()
         {
-            if (!started)
-            {
-                started = true;
-                OnStart();
-            }
-            if (!resumed)
-            {
-                resumed = true;
-                if (OptionsMenu == null)
-                    OnCreateOptionsMenu(OptionsMenu = new MenuBuilder());
-                OnResume();
-            }
+            started = resumed = true;
+            if (OptionsMenu == null)
+                OnCreateOptionsMenu(OptionsMenu = new MenuBuilder());
         }
 
-        internal virtual void Pause()
-        {
-            if (resumed)
-            {
-                resumed = false;
-                OnPause();
-            }
-        }
+        internal virtual void Pause() => resumed = false;
 
         internal virtual void Stop()
         {
             Pause();
-            if (started)
-            {
-                started = false;
-                OnStop();
-            }
+            started = false;
         }
 
         internal virtual void Destroy() => OnDestroy();

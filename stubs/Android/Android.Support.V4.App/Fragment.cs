@@ -33,21 +33,13 @@ namespace Android.Support.V4.App
 
         public virtual void OnViewCreated(View view, Bundle savedInstanceState) { }
 
-        public virtual void OnActivityCreated(Bundle savedInstanceState) { }
-
         public virtual void OnStart() { }
 
         public virtual void OnResume() { }
 
-        public virtual void OnPause() { }
-
         public virtual void OnStop() { }
 
-        public virtual void OnDestroyView() { }
-
         public virtual void OnDestroy() { }
-
-        public virtual void OnDetach() { }
 
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
@@ -76,23 +68,18 @@ namespace Android.Support.V4.App
                     container.AddView(View);
                     OnViewCreated(View, null);
                 }
-                OnActivityCreated(null);
                 State = 1;
             }
             if (State == 1 && state > 1)
                 OnStart();
             if (State < 3 && state == 3)
                 OnResume();
-            if (State == 3 && state < 3)
-                OnPause();
             if (State >= 2 && state < 2)
                 OnStop();
             if (State > 0 && state == 0)
             {
-                OnDestroyView();
                 View?.Parent?.RemoveView(View);
                 OnDestroy();
-                OnDetach();
                 Activity = null;
             }
             State = state;
