@@ -1,4 +1,4 @@
-// Namespaces the app imports but calls no type of (Google Play services, Firebase Auth, ...): one placeholder type each, so that the imports resolve.
+// Namespaces the app and the Galvolia binding import but call no type of (Google Play services, Firebase Auth, ...): one placeholder type each, so that the imports resolve.
 namespace Android.Views.Animations { class Placeholder { } }
 namespace Android.Views.InputMethods { class Placeholder { } }
 namespace Android.Gms.Auth.Api.SignIn { class Placeholder { } }
@@ -8,3 +8,5 @@ namespace Android.Telephony { class Placeholder { } }
 namespace Android.Webkit { class Placeholder { } }
 namespace Android.Gms.Ads.Formats { class Placeholder { } }
 namespace HockeyApp.Android { class Placeholder { } }
+namespace Android.Support.V4.Graphics.Drawable { class Placeholder { } }
+namespace Org.Xmlpull.V1 { class Placeholder { } }
