@@ -25,7 +25,6 @@ namespace com.github.galvolia.singledateandtimepicker
         bool displayDays = true, displayHours = true, displayMinutes = true, displayMonths, displayYears, displayDaysOfMonth;
         bool onFuture = B.SingleDateAndTimePicker.MustBeOnFuturDefault, selecting;
         Date minDate, maxDate;
-        int textColor, selectedTextColor, selectorColor, selectorHeight, textSize;
 
         public SingleDateAndTimePicker(Context context) : this(context, null, 0) { }
 
@@ -220,15 +219,16 @@ namespace com.github.galvolia.singledateandtimepicker
                 wheel.setVisibleItemCount(count);
         }
 
-        public void setTextColor(int color) => textColor = color;
+        // Colours and sizes are not kept: nothing is drawn.
+        public void setTextColor(int color) { }
 
-        public void setSelectedTextColor(int color) => selectedTextColor = color;
+        public void setSelectedTextColor(int color) { }
 
-        public void setSelectorColor(int color) => selectorColor = color;
+        public void setSelectorColor(int color) { }
 
-        public void setSelectorHeight(int height) => selectorHeight = height;
+        public void setSelectorHeight(int height) { }
 
-        public void setTextSize(int size) => textSize = size;
+        public void setTextSize(int size) { }
     }
 
     public class DateHelper

@@ -23,7 +23,6 @@ namespace com.github.galvolia.singledateandtimepicker.dialog
             picker.setDisplayMonths(builder.month);
             picker.setDisplayYears(builder.years);
             picker.setDisplayDaysOfMonth(builder.daysOfMonth);
-            picker.setSelectedTextColor(builder.color);
         }
 
         protected override string Describe() => builder.titleText + " | " + picker.describe() + " | buttons: OK, Cancel";
@@ -50,7 +49,6 @@ namespace com.github.galvolia.singledateandtimepicker.dialog
         {
             internal readonly Context context;
             internal string titleText;
-            internal int color;
             internal bool minutes = true, hours = true, days = true, month, years, daysOfMonth;
             internal B.SingleDateAndTimePickerDialog.IListener dateListener;
 
@@ -59,7 +57,8 @@ namespace com.github.galvolia.singledateandtimepicker.dialog
                 this.context = context;
             }
 
-            public Builder mainColor(int color) { this.color = color; return this; }
+            // Nothing is drawn: the colour is not kept.
+            public Builder mainColor(int color) => this;
 
             public Builder title(string title) { titleText = title; return this; }
 
