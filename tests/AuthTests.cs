@@ -24,7 +24,8 @@ namespace Lanmetix.Tests
             server = Server.BackendServer.Start(strings.Elements().First(e => (string)e.Attribute("name") == "ApiBaseUrl").Value.TrimEnd('/'), Users);
         }
 
-        public string Otp(string user) => (string)JArray.Parse(File.ReadAllText(Users)).First(u => (string)u["email"] == user)["otp"];
+        // The user whose field has the value, in the users file.
+        public JObject User(string field, string value) => (JObject)JArray.Parse(File.ReadAllText(Users)).Single(u => (string)u[field] == value);
 
         public void Dispose()
         {
@@ -45,15 +46,13 @@ namespace Lanmetix.Tests
 
         Device.Device NewDevice()
         {
-            dataDirs.Add(Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N")));
+            dataDirs.Add(Devices.NewData());
             return new Device.Device(dataDirs.Last());
         }
 
-        static string Run(Device.Device device, params string[] lines) => string.Concat(lines.Select(device.Run));
-
         // Registration filled in with the given email and name.
         static string SignUp(Device.Device device, string email, string name = "Ravi") =>
-            Run(device, "type editText1 " + name, "type DOBTextView1 1990-05-01", "type emailEditText " + email, "type passwordEditText1 secret123", "tap btnSignup");
+            device.Run("type editText1 " + name, "type DOBTextView1 1990-05-01", "type emailEditText " + email, "type passwordEditText1 secret123", "tap btnSignup");
 
         [Fact]
         public void SignUpSavesRegistrationAndOpensSignIn()
@@ -68,7 +67,7 @@ namespace Lanmetix.Tests
         {
             var device = NewDevice();
             SignUp(device, "job3@example.com", "Sita");
-            Run(device, "type signIn_username job3@example.com", "type signIn_password secret123", "tap signIn_button");
+            device.Run("type signIn_username job3@example.com", "type signIn_password secret123", "tap signIn_button");
             var prefs = new PrefSettings(Application.Context);
             Assert.True(prefs.GetSignInState());
             Assert.Equal("Sita", prefs.GetName());
@@ -80,12 +79,12 @@ namespace Lanmetix.Tests
         {
             var device = NewDevice();
             SignUp(device, "job4@example.com");
-            Run(device, "tap forgot_password", "type phoneNumber job4@example.com", "tap buttonVerify");
-            var shown = Run(device, "type verify_otp " + backend.Otp("job4@example.com"), "tap buttonVerify",
+            device.Run("tap forgot_password", "type phoneNumber job4@example.com", "tap buttonVerify");
+            var shown = device.Run("type verify_otp " + (string)backend.User("email", "job4@example.com")["otp"], "tap buttonVerify",
                 "type newPasswordEditText fresh12345", "type confirmPassword fresh12345", "tap saveButton");
             Assert.Contains("[toast] Otp Verified", shown);
             Assert.Contains("[toast] Password Successfully Updated", shown);
-            Run(device, "type signIn_username job4@example.com", "type signIn_password fresh12345", "tap signIn_button");
+            device.Run("type signIn_username job4@example.com", "type signIn_password fresh12345", "tap signIn_button");
             Assert.True(new PrefSettings(Application.Context).GetSignInState());
         }
 
@@ -93,9 +92,9 @@ namespace Lanmetix.Tests
         public void RegistrationRefusesMissingOrBadFields()
         {
             var device = NewDevice();
-            Assert.Contains("[toast] Name field cannot be empty", Run(device, "type DOBTextView1 1990-05-01", "type passwordEditText1 secret123", "tap btnSignup"));
-            Assert.Contains("[toast] Email/phoneNumber Cannot be Empty", Run(device, "type editText1 Ravi", "tap btnSignup"));
-            Assert.Contains("[toast] PhoneNumber/Email is Invalid", Run(device, "type emailEditText ravi@example", "tap btnSignup"));
+            Assert.Contains("[toast] Name field cannot be empty", device.Run("type DOBTextView1 1990-05-01", "type passwordEditText1 secret123", "tap btnSignup"));
+            Assert.Contains("[toast] Email/phoneNumber Cannot be Empty", device.Run("type editText1 Ravi", "tap btnSignup"));
+            Assert.Contains("[toast] PhoneNumber/Email is Invalid", device.Run("type emailEditText ravi@example", "tap btnSignup"));
             Assert.IsType<Registration>(ActivityThread.Top);
         }
 
@@ -106,9 +105,9 @@ namespace Lanmetix.Tests
             Assert.Contains("[toast] User is already registered", SignUp(NewDevice(), "refused@example.com", "Other"));
             var device = NewDevice();
             SignUp(device, "refused2@example.com");
-            Assert.Contains("[toast] Invalid user name or password", Run(device, "type signIn_username refused2@example.com", "type signIn_password wrong", "tap signIn_button"));
-            Assert.Contains("[toast] Users not registered", Run(device, "tap forgot_password", "type phoneNumber nobody@example.com", "tap buttonVerify"));
-            Assert.Contains("[toast] Otp not valid", Run(device, "type phoneNumber refused2@example.com", "tap buttonVerify", "type verify_otp 1", "tap buttonVerify"));
+            Assert.Contains("[toast] Invalid user name or password", device.Run("type signIn_username refused2@example.com", "type signIn_password wrong", "tap signIn_button"));
+            Assert.Contains("[toast] Users not registered", device.Run("tap forgot_password", "type phoneNumber nobody@example.com", "tap buttonVerify"));
+            Assert.Contains("[toast] Otp not valid", device.Run("type phoneNumber refused2@example.com", "tap buttonVerify", "type verify_otp 1", "tap buttonVerify"));
             Assert.False(new PrefSettings(Application.Context).GetSignInState());
         }
     }

@@ -2,11 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Android.App;
 using Android.Content;
 using Lanmetix.Droid;
-using LanmetixDataLib.Model;
 using Xunit;
 
 namespace Lanmetix.Tests
@@ -14,29 +12,18 @@ namespace Lanmetix.Tests
     // Jobs 6-10: the main drawer's panchangam, day presses, day details, festivals and the background caches, for Visakhapatnam.
     public class CalendarTests : IDisposable
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
 
         // A signed-in device whose UserSettings row holds the place, zone and language as the intro saves them.
         Device.Device Start(int langIndex, TextWriter shown = null)
         {
-            new Device.Device(data);
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
-            LibManager.Instance.GetUSDB().SaveItem(new UserSettings { Location = "Visakhapatnam", Latitude = 17.7385438, Longitude = 83.122434,
-                TzName = "Asia/Calcutta", TimeZone = 5.5, LangIndex = langIndex, FilePath = Application.Context.FilesDir.AbsolutePath });
+            Devices.SignedIn(data);
+            Devices.SaveVisakhapatnam(langIndex);
             return new Device.Device(data, shown);
         }
 
         static void Open(Type activity, string seldate) =>
             ActivityThread.Run(() => Application.Context.StartActivity(new Intent(Application.Context, activity).PutExtra("seldate", seldate)));
-
-        internal static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 600 && !done(); i++)
-                Thread.Sleep(100);
-            Assert.True(done());
-        }
 
         public void Dispose()
         {
@@ -108,16 +95,14 @@ namespace Lanmetix.Tests
             var device = Start(1);
             ActivityThread.Run(() => Application.Context.StartService(new Intent(Application.Context, typeof(FestivalServices))));
             var db = LibManager.Instance.GetDB();
-            Until(() => db.GetFestivalByDate(DateTime.Today.AddDays(174), 5.5, 17.7385438, 83.122434) != null);
+            Devices.Until(() => db.GetFestivalByDate(DateTime.Today.AddDays(174), 5.5, 17.7385438, 83.122434) != null);
             string screen = device.Run("menu Festivals");
             Assert.Contains("F_festival_info TextView", screen);
             // Makara Sankranti falls on 14 or 15 January
             var sankranti = new DateTime(DateTime.Today.AddDays(180).Year, 1, 15);
             if (sankranti >= DateTime.Today)
                 Assert.Matches($"F_date_info TextView \"{sankranti:yyyy-01}-1[45]\"\\s+F_festival_info TextView \"Makara Sankranti\"", screen);
-            // The service's loop runs on every 10 s: its next round, finding no data folder, ends it before other devices start.
-            Directory.Delete(data, true);
-            Thread.Sleep(TimeSpan.FromSeconds(11));
+            Devices.EndServices(data);
         }
 
         [Fact]
@@ -128,7 +113,7 @@ namespace Lanmetix.Tests
             Assert.Contains("[snackbar] todays GetDayKalams", shown.ToString());
             ActivityThread.Run(() => Application.Context.StartService(new Intent(Application.Context, typeof(CalService))));
             var db = LibManager.Instance.GetDB();
-            Until(() => Enumerable.Range(-30, 59).All(i => db.GetItemByDate(DateTime.Today.AddDays(i), 5.5, 17.7385438, 83.122434) != null));
+            Devices.Until(() => Enumerable.Range(-30, 59).All(i => db.GetItemByDate(DateTime.Today.AddDays(i), 5.5, 17.7385438, 83.122434) != null));
             Assert.Contains("[notification] Day Calculations Sync", shown.ToString());
 
             shown = new StringWriter();

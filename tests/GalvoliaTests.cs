@@ -78,7 +78,7 @@ namespace Lanmetix.Tests
         [Fact]
         public void RegistrationTakesTheDateOfBirthFromTheDialog()
         {
-            var data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+            var data = Devices.NewData();
             var device = new Device.Device(data);
             Assert.Matches(@"\[dialog\] Set Date Of Birth \| year \d+ \(\d+-\d+\), month \w+ \(January-December\), day of month \d+ \(1-\d+\) \| buttons: OK, Cancel",
                 device.Run("tap DOBTextView1"));

@@ -14,16 +14,13 @@ namespace Lanmetix.Tests
 {
     public class IntroTests : IDisposable
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
         readonly Device.Device device;
 
         // A registered, signed-in device without settings: Splash routes to the intro.
         public IntroTests()
         {
-            new Device.Device(data);
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
+            Devices.SignedIn(data);
             device = new Device.Device(data);
         }
 
@@ -40,11 +37,9 @@ namespace Lanmetix.Tests
             Assert.IsType<MainDrawerActivity>(ActivityThread.Top);
             Assert.Equal(1, LibManager.Instance.GetUSDB().GetItems().Single().LangIndex);
             var db = LibManager.Instance.GetDB();
-            CalendarTests.Until(() => db.GetItemByDate(DateTime.Today.AddDays(-30), 0, 0, 0) != null
+            Devices.Until(() => db.GetItemByDate(DateTime.Today.AddDays(-30), 0, 0, 0) != null
                 && db.GetFestivalByDate(DateTime.Today.AddDays(174), 0, 0, 0) != null);
-            // FestivalServices' loop ends on its next round once the data folder is gone.
-            Directory.Delete(data, true);
-            System.Threading.Thread.Sleep(TimeSpan.FromSeconds(11));
+            Devices.EndServices(data);
         }
 
         class Step : WizardStep

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Android.App;
 using Lanmetix.Droid;
@@ -14,7 +13,7 @@ namespace Lanmetix.Tests
         [Fact]
         public void RoutesByRegistrationSignInAndSettings()
         {
-            var data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+            var data = Devices.NewData();
             var screen = new Device.Device(data).Screen();
             Assert.IsType<Registration>(ActivityThread.Top);
             Assert.Contains("btnSignup Button \"Sign Up\"", screen);

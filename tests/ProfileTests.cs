@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.App;
 using Lanmetix.Droid;
 using LanmetixDataLib.Model;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Lanmetix.Tests
@@ -14,13 +12,11 @@ namespace Lanmetix.Tests
     public class ProfileTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly BackendFixture backend;
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
 
         public ProfileTests(BackendFixture backend) { this.backend = backend; }
 
         public void Dispose() => Directory.Delete(data, true);
-
-        static string Run(Device.Device device, params string[] lines) => string.Concat(lines.Select(device.Run));
 
         // The device restarted on its data folder, at the main drawer (its place set as the intro sets it), with the profile open.
         Device.Device OpenProfile()
@@ -35,28 +31,23 @@ namespace Lanmetix.Tests
         // Signed up and signed in on the device against the backend.
         Device.Device SignedIn(string email, string phone)
         {
-            Run(new Device.Device(data), "type editText1 Ravi", "type DOBTextView1 1990-05-01", "type PhoneNumberEditText " + phone, "type emailEditText " + email,
+            new Device.Device(data).Run("type editText1 Ravi", "type DOBTextView1 1990-05-01", "type PhoneNumberEditText " + phone, "type emailEditText " + email,
                 "type passwordEditText1 secret123", "tap btnSignup", "type signIn_username " + email, "type signIn_password secret123", "tap signIn_button");
             return OpenProfile();
         }
 
         static ProfClass Row() => LibManager.Instance.GetDB().GetProfileData().Single();
 
-        JObject BackendUser(string email) => (JObject)JArray.Parse(File.ReadAllText(backend.Users)).First(u => (string)u["email"] == email);
-
         [Fact]
         public void WithoutPhoneTheProfileIsKeptLocallyAndABadEmailIsEmptied()
         {
-            new Device.Device(data);
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
+            var prefs = Devices.SignedIn(data);
             prefs.SaveName("Sita");
             prefs.SaveEmail("sita@example.com");
             var device = OpenProfile();
             Assert.Contains("fullnameedittext1 EditText \"Sita\"", device.Screen());
             Assert.Contains("emailedittext1 EditText \"sita@example.com\"", device.Screen());
-            Run(device, "type fullnameedittext1 Sita Devi", "type emailedittext1 sita@example", "tap timeedittext1", "dialog 6:30", "tap dateedittext1", "dialog 1991-02-03", "menu Calendar");
+            device.Run("type fullnameedittext1 Sita Devi", "type emailedittext1 sita@example", "tap timeedittext1", "dialog 6:30", "tap dateedittext1", "dialog 1991-02-03", "menu Calendar");
             Assert.Equal(("Sita Devi", "", "6:30", "1991-02-03", 0L), (Row().Name, Row().Email, Row().Time, Row().Date, Row().ServerId));
             foreach (var screen in new[] { device.Run("menu Profile"), OpenProfile().Screen() })
                 foreach (var shown in new[] { "fullnameedittext1 EditText \"Sita Devi\"", "emailedittext1 EditText \"\"", "timeedittext1 EditText \"6:30\"", "dateedittext1 EditText \"1991-02-03\"" })
@@ -70,8 +61,8 @@ namespace Lanmetix.Tests
             var screen = device.Screen();
             foreach (var shown in new[] { "fullnameedittext1 EditText \"Ravi\"", "phoneedittext1 EditText \"9876543210\"", "emailedittext1 EditText \"prof1@example.com\"" })
                 Assert.Contains(shown, screen);
-            Run(device, "type fullnameedittext1 Ravi Kumar", "tap dateedittext1", "dialog 1989-12-31", "menu Calendar");
-            var user = BackendUser("prof1@example.com");
+            device.Run("type fullnameedittext1 Ravi Kumar", "tap dateedittext1", "dialog 1989-12-31", "menu Calendar");
+            var user = backend.User("email", "prof1@example.com");
             Assert.Equal("Ravi Kumar", (string)user["name"]);
             Assert.Equal(new DateTime(1989, 12, 31), (DateTime)user["dateOfBirth"]);
             Assert.Equal(((long)user["userId"], "Ravi Kumar"), (Row().ServerId, Row().Name));
@@ -81,25 +72,22 @@ namespace Lanmetix.Tests
         public void OfflineTheProfileIsSavedLocally()
         {
             var device = SignedIn("prof2@example.com", "9876500000");
-            Run(device, "offline on", "type fullnameedittext1 Ravi Offline", "menu Calendar");
+            device.Run("offline on", "type fullnameedittext1 Ravi Offline", "menu Calendar");
             Assert.Equal("Ravi Offline", Row().Name);
-            Assert.Equal("Ravi", (string)BackendUser("prof2@example.com")["name"]);
+            Assert.Equal("Ravi", (string)backend.User("email", "prof2@example.com")["name"]);
         }
 
         [Fact]
         public void APhotoFromTheGalleryIsKept()
         {
             var picture = Path.Combine(data, "me.png");
-            new Device.Device(data);
+            Devices.SignedIn(data);
             File.WriteAllBytes(picture, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 1, 64, 0, 0, 0, 240 });
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
             var device = OpenProfile();
-            Assert.Contains("[dialog] Add Photo | items: Take Photo, Choose from Gallery, Cancel", Run(device, "tap profilefab"));
-            Assert.Contains("== Gallery", Run(device, "dialog Choose from Gallery", "permission grant"));
-            Assert.Contains("profile_image CircleImageView bitmap 320x240", Run(device, "photo " + picture));
-            Run(device, "menu Calendar");
+            Assert.Contains("[dialog] Add Photo | items: Take Photo, Choose from Gallery, Cancel", device.Run("tap profilefab"));
+            Assert.Contains("== Gallery", device.Run("dialog Choose from Gallery", "permission grant"));
+            Assert.Contains("profile_image CircleImageView bitmap 320x240", device.Run("photo " + picture));
+            device.Run("menu Calendar");
             Assert.Equal(new Uri(picture).AbsoluteUri, Row().Image);
             Assert.Contains("profile_image CircleImageView bitmap 200x200", OpenProfile().Screen());
         }

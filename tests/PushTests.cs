@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using System.Linq;
 using Android.App;
 using Lanmetix.Droid;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Lanmetix.Tests
@@ -12,7 +10,7 @@ namespace Lanmetix.Tests
     public class PushTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly BackendFixture backend;
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
 
         public PushTests(BackendFixture backend) { this.backend = backend; }
 
@@ -35,11 +33,10 @@ namespace Lanmetix.Tests
             var device = new Device.Device(data);
             device.Run("token fcm-token-18");
             Assert.Equal("fcm-token-18", new PrefSettings(Application.Context).GetFcmToken());
-            foreach (var line in new[] { "type editText1 Ravi", "type DOBTextView1 1990-05-01", "type PhoneNumberEditText 9800000018", "type passwordEditText1 secret123",
-                "tap btnSignup", "tap forgot_password", "type phoneNumber 9800000018", "tap buttonVerify" })
-                device.Run(line);
+            device.Run("type editText1 Ravi", "type DOBTextView1 1990-05-01", "type PhoneNumberEditText 9800000018", "type passwordEditText1 secret123",
+                "tap btnSignup", "tap forgot_password", "type phoneNumber 9800000018", "tap buttonVerify");
             Assert.Contains("verify_otp EditText", device.Screen());
-            Assert.Equal("fcm-token-18", (string)JArray.Parse(File.ReadAllText(backend.Users)).Single(u => (string)u["phoneNumber"] == "9800000018")["fcmToken"]);
+            Assert.Equal("fcm-token-18", (string)backend.User("phoneNumber", "9800000018")["fcmToken"]);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Lanmetix.Tests
     // Job 11: the settings screen (preset city, place search, device location, language); the time-zone API answered by the backend replacement.
     public class SettingsTests : IClassFixture<BackendFixture>, IDisposable
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
         Device.Device device;
         bool cachesRestarted;
 
@@ -24,13 +24,8 @@ namespace Lanmetix.Tests
         // A signed-in device at the first preset (Andhra Pradesh) in the given language, on the settings screen.
         string Open(int langIndex = 1)
         {
-            new Device.Device(data);
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
-            prefs.SaveLanguage(langIndex);
-            LibManager.Instance.GetUSDB().SaveItem(new UserSettings { Location = "Andhra Pradesh,India", Latitude = 17.7385438, Longitude = 83.122434,
-                TzName = "Asia/Calcutta", TimeZone = 5.5, LangIndex = langIndex, FilePath = Application.Context.FilesDir.AbsolutePath });
+            Devices.SignedIn(data).SaveLanguage(langIndex);
+            Devices.SaveVisakhapatnam(langIndex, "Andhra Pradesh,India");
             device = new Device.Device(data);
             return device.Run("menu Settings");
         }
@@ -60,9 +55,10 @@ namespace Lanmetix.Tests
                     && db.GetFestivalByDate(DateTime.Today.AddDays(174), Zone(174), row.Latitude, row.Longitude) != null); i++)
                     Thread.Sleep(200);
             }
-            Directory.Delete(data, true);
             if (cachesRestarted)
-                Thread.Sleep(TimeSpan.FromSeconds(11));
+                Devices.EndServices(data);
+            else
+                Directory.Delete(data, true);
         }
 
         [Fact]

@@ -4,7 +4,6 @@ using System.Linq;
 using Android.App;
 using Lanmetix.Droid;
 using Lanmetix.Droid.IncludeCalWidget;
-using LanmetixDataLib.Model;
 using Newtonsoft.Json;
 using TELCalender;
 using Xamarin.InAppBilling;
@@ -15,29 +14,23 @@ namespace Lanmetix.Tests
     // Jobs 14-16: purchases, buying a calendar sync and the sync wizard, with the store answering unpaid unless a test sets a purchase.
     public class SyncTests : IDisposable
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "lanmetix-" + Guid.NewGuid().ToString("N"));
+        readonly string data = Devices.NewData();
         readonly Device.Device device;
 
         // A signed-in device in English at Visakhapatnam, on the main drawer.
         public SyncTests()
         {
-            new Device.Device(data);
-            var prefs = new PrefSettings(Application.Context);
-            prefs.SaveRegistrationState(true);
-            prefs.SaveSignInState(true);
-            LibManager.Instance.GetUSDB().SaveItem(new UserSettings { Location = "Visakhapatnam", Latitude = 17.7385438, Longitude = 83.122434,
-                TzName = "Asia/Calcutta", TimeZone = 5.5, LangIndex = 1, FilePath = Application.Context.FilesDir.AbsolutePath });
+            Devices.SignedIn(data);
+            Devices.SaveVisakhapatnam(1);
             device = new Device.Device(data);
         }
 
         public void Dispose() => Directory.Delete(data, true);
 
-        string Run(params string[] lines) => string.Concat(lines.Select(device.Run));
-
         // The sync's row once EventService has written its last day, and the device calendar's events.
         string EventsWritten(DateTime end)
         {
-            CalendarTests.Until(() => LibManager.Instance.GetDB().GetEventSynData().Single().LastProcessedDate == end.ToString("d"));
+            Devices.Until(() => LibManager.Instance.GetDB().GetEventSynData().Single().LastProcessedDate == end.ToString("d"));
             return device.Run("events");
         }
 
@@ -64,8 +57,8 @@ namespace Lanmetix.Tests
         [Fact]
         public void BuyingWithoutAPaymentStopsAtTheBuyScreen()
         {
-            Assert.Contains("[snackbar] Please choose the number of months to sync", Run("menu \"Calendar Sync\"", "menu Next"));
-            string screen = Run("tap cardViewThreeMonths", "tap radioButtonOneMonth", "menu Next");
+            Assert.Contains("[snackbar] Please choose the number of months to sync", device.Run("menu \"Calendar Sync\"", "menu Next"));
+            string screen = device.Run("tap cardViewThreeMonths", "tap radioButtonOneMonth", "menu Next");
             Assert.Contains("HeadingText TextView \"Calendar sync for 1 month\"", screen);
             Assert.Contains("BuyButton Button \"₹29.00  Buy\"", screen);
             Assert.Contains("[snackbar] Fatal error during the API action", device.Run("tap BuyButton"));
@@ -77,12 +70,12 @@ namespace Lanmetix.Tests
         {
             InAppBillingHandler.SetPurchase("calender_sync_1m");
             Assert.Contains("buttonSyncOneMonth Button \"Sync\"\n", device.Run("menu Purchases"));
-            Assert.Contains("You already purchased product", Run("menu home", "menu \"Calendar Sync\"", "tap radioButtonOneMonth", "menu Next", "tap BuyButton"));
+            Assert.Contains("You already purchased product", device.Run("menu home", "menu \"Calendar Sync\"", "tap radioButtonOneMonth", "menu Next", "tap BuyButton"));
             string screen = device.Run("dialog Ok");
             Assert.IsType<CallSelectionActivity>(ActivityThread.Top);
             Assert.Contains("cal_list Spinner \"Phone\"", screen);
             Assert.Contains("[snackbar] Please choose at least one kalam", device.Run("menu Next"));
-            screen = Run("check Tithi on", "check \"Rahu Kalam\" on", "menu Next");
+            screen = device.Run("check Tithi on", "check \"Rahu Kalam\" on", "menu Next");
             Assert.Contains("CalName TextView \"Phone\"", screen);
             Assert.Contains("cateGoryName TextView \"Rahu Kalam\"", screen);
 
@@ -95,17 +88,17 @@ namespace Lanmetix.Tests
         [Fact]
         public void TheWizardStopsAtItsPaymentUnpaidAndWithAPurchaseWritesTheEvents()
         {
-            string screen = Run("menu \"Sync Wizard\"", "tap buttonLayout");
+            string screen = device.Run("menu \"Sync Wizard\"", "tap buttonLayout");
             Assert.Contains("buttonLayoutStatus TextView \"Payment failed :Purchase not completed (6)\"", screen);
             Assert.Contains("syncStartDate EditText \"\" (hint \"Start date\") disabled", screen);
             Assert.Contains("datemsg TextView", device.Run("swipe next"));
 
             InAppBillingHandler.SetPurchase("calender_sync");
-            screen = Run("tap buttonLayout", "tap syncStartDate", "dialog 2025-07-01", "tap syncEndDate", "dialog 2025-07-31", "swipe next");
+            screen = device.Run("tap buttonLayout", "tap syncStartDate", "dialog 2025-07-01", "tap syncEndDate", "dialog 2025-07-31", "swipe next");
             Assert.Contains("buttonLayoutStatus TextView \"Payment success\"", screen);
             Assert.Contains("- TextView \"2/5\"", screen);
             Assert.Contains("- CheckBox \"Nakshatram\" on", screen);
-            screen = Run("check Nakshatram off", "check \"Rahu Kalam\" on", "swipe next", "swipe next", "check checkboxIAgree on", "swipe next", "swipe next");
+            screen = device.Run("check Nakshatram off", "check \"Rahu Kalam\" on", "swipe next", "swipe next", "check checkboxIAgree on", "swipe next", "swipe next");
             Assert.Contains("StartCalName TextView \"Phone\nlocal\"", screen);
             device.Run("tap StartCalBtn");
             AssertEventsOf("TR", new DateTime(2025, 7, 1), new DateTime(2025, 7, 31), EventsWritten(new DateTime(2025, 7, 31)));
