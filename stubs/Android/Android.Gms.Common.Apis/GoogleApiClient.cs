@@ -2,7 +2,6 @@
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Gms.Common;
 using Android.OS;
 
 namespace Android.Gms.Common.Apis

@@ -1,5 +1,4 @@
 // Stand-in for the support library's Fragment: moved through its lifecycle by its activity's FragmentManager.
-using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.OS;

@@ -1,5 +1,4 @@
 // Stand-in for java.util.regex.Pattern: a .NET regular expression, matched as a whole.
-using System.Text.RegularExpressions;
 
 namespace Java.Util.Regex
 {

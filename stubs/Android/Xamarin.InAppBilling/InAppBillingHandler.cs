@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.InAppBilling's InAppBillingHandler: a store that answers unpaid. It sells the app's four sync products at a fixed
 // price; no purchase exists and BuyProduct never completes a payment, unless a test's own SetPurchase call has put one in the device's account.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
