@@ -1,4 +1,3 @@
-// The app's calls to its backend REST API: JSON over HttpClient at the address of the ApiBaseUrl string resource.
 using System;
 using System.Net.Http;
 using System.Text;
@@ -9,6 +8,9 @@ using Newtonsoft.Json;
 
 namespace Lanmetix.Droid.Data
 {
+    /// <summary>
+    /// The app's calls to its backend REST API: JSON over HttpClient at the address of the ApiBaseUrl string resource
+    /// </summary>
     public class RestService
     {
         HttpClient client;
