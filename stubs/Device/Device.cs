@@ -62,7 +62,7 @@ namespace Lanmetix.Device
                 ["screen"] = arg => { },
                 ["photo"] = arg => Ui(() => (ActivityThread.Top as Android.Provider.PhotoActivity ?? throw new InvalidOperationException("no camera or gallery open")).Take(Unquote(arg))),
                 ["offline"] = arg => ActivityThread.Offline = arg == "on",
-                ["swipe"] = arg => Ui(() => (Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<ViewPager>().FirstOrDefault() ?? throw new ArgumentException("nothing to swipe"))
+                ["swipe"] = arg => Ui(() => (Shown<ViewPager>().FirstOrDefault() ?? throw new ArgumentException("nothing to swipe"))
                     .Swipe(arg == "next" || (arg == "back" ? false : throw new ArgumentException("swipe next|back")))),
                 ["events"] = arg => Ui(() => { var events = CalendarProvider.Events(); events.ForEach(Show); Show(events.Count + " events"); }),
             };
@@ -127,10 +127,12 @@ namespace Lanmetix.Device
                         yield return c;
         }
 
+        static IEnumerable<T> Shown<T>() => Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<T>();
+
         // A visible view by its id name, else by its text or hint.
         static T Find<T>(string name) where T : View
         {
-            var views = Visible(ActivityThread.Top?.Content).Select(x => x.View).OfType<T>().ToList();
+            var views = Shown<T>().ToList();
             return views.FirstOrDefault(v => IdName(v) == name)
                 ?? views.FirstOrDefault(v => v is TextView t && (Same(t.Text, name) || Same(t.Hint, name)))
                 ?? throw new ArgumentException($"no {typeof(T).Name} {name} on the screen");
@@ -152,7 +154,7 @@ namespace Lanmetix.Device
         {
             var a = ActivityThread.Top;
             bool Named(IMenuItem i) => Same(i.TitleFormatted.ToString(), name) || i.ItemId != 0 && a.Resources.NameOf(i.ItemId, "id") == name;
-            var toolbar = Visible(a?.Content).Select(x => x.View).OfType<Toolbar>().FirstOrDefault(t => t.Menu.Items.Any(Named));
+            var toolbar = Shown<Toolbar>().FirstOrDefault(t => t.Menu.Items.Any(Named));
             if (toolbar != null)
                 toolbar.Click(toolbar.Menu.Items.First(Named));
             else
