@@ -1,4 +1,4 @@
-// Stand-in for Android.Runtime.RegisterAttribute: the Java name (and signature, connector) of a bound member.
+// Stand-in for Android.Runtime.RegisterAttribute: marks a bound member with its Java name (and signature, connector); nothing reads them here.
 using System;
 
 namespace Android.Runtime
@@ -6,22 +6,9 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class RegisterAttribute : Attribute
     {
-        public RegisterAttribute(string name)
-        {
-            Name = name;
-        }
+        public RegisterAttribute(string name) { }
 
-        public RegisterAttribute(string name, string signature, string connector) : this(name)
-        {
-            Signature = signature;
-            Connector = connector;
-        }
-
-        public string Name { get; }
-
-        public string Signature { get; }
-
-        public string Connector { get; }
+        public RegisterAttribute(string name, string signature, string connector) { }
 
         public bool DoNotGenerateAcw { get; set; }
     }

@@ -35,7 +35,7 @@ namespace Android.Views
         {
             if (e.Name.LocalName == "include")
                 return Create(context.Resources.Xml(context.Resources.IdOf("layout", Attr(e, "layout").Split('/')[1]), "layout"));
-            var view = (View)Activator.CreateInstance(TypeOf(e.Name.LocalName), context, new AttributeSet(e));
+            var view = (View)Activator.CreateInstance(TypeOf(e.Name.LocalName), context, new AttributeSet());
             var res = context.Resources;
             if (Attr(e, "id") is string id)
                 view.Id = res.IdOf("id", id.Split('/')[1]);
@@ -70,9 +70,6 @@ namespace Android.Views
 
         sealed class AttributeSet : Java.Lang.Object, IAttributeSet
         {
-            public AttributeSet(XElement element) { Element = element; }
-
-            public XElement Element { get; }
         }
     }
 }

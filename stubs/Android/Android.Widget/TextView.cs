@@ -21,7 +21,7 @@ namespace Android.Widget
             set
             {
                 text = value ?? "";
-                TextChanged?.Invoke(this, new TextChangedEventArgs(text));
+                TextChanged?.Invoke(this, new TextChangedEventArgs());
             }
         }
 
