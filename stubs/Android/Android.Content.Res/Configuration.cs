@@ -1,10 +1,8 @@
-// Stand-in for android.content.res.Configuration: the locale asked for.
+// Stand-in for android.content.res.Configuration: the locale asked for is not kept, the app has one set of values.
 namespace Android.Content.Res
 {
     public class Configuration : Java.Lang.Object
     {
-        public Java.Util.Locale Locale { get; private set; }
-
-        public void SetLocale(Java.Util.Locale loc) => Locale = loc;
+        public void SetLocale(Java.Util.Locale loc) { }
     }
 }

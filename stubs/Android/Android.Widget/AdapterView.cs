@@ -50,18 +50,9 @@ namespace Android.Widget
 
         public class ItemSelectedEventArgs : EventArgs
         {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
+            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) { Position = position; }
 
-            public AdapterView Parent { get; }
-            public View View { get; }
             public int Position { get; }
-            public long Id { get; }
         }
 
         public class ItemClickEventArgs : ItemSelectedEventArgs

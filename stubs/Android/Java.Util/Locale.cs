@@ -3,9 +3,7 @@ namespace Java.Util
 {
     public class Locale : Java.Lang.Object
     {
-        public Locale(string language) { Language = language; }
-
-        public string Language { get; }
+        public Locale(string language) { }
 
         public static Locale Default { get; set; }
     }
