@@ -1,5 +1,4 @@
 // Stand-in for android.app.Activity: its lifecycle is run by the device's ActivityThread on the UI thread.
-using System;
 using Android.Content;
 using Android.OS;
 using Android.Views;
@@ -22,8 +21,6 @@ namespace Android.App
 
         public bool IsFinishing { get; private set; }
 
-        public Application Application => (Application)Application.Context;
-
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
 
         public Android.Content.Res.Resources.Theme Theme { get; } = new Android.Content.Res.Resources.Theme();
@@ -33,14 +30,6 @@ namespace Android.App
         internal FrameLayout Content { get; private set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
-
-        protected virtual void OnStart() { }
-
-        protected virtual void OnResume() { }
-
-        protected virtual void OnPause() { }
-
-        protected virtual void OnStop() { }
 
         protected virtual void OnDestroy() { }
 
@@ -74,21 +63,11 @@ namespace Android.App
 
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
-        public void RunOnUiThread(Action action)
-        {
-            if (Looper.MainLooper.IsCurrentThread)
-                action();
-            else
-                ActivityThread.Post(action);
-        }
-
         public virtual void StartActivityForResult(Intent intent, int requestCode) =>
             ActivityThread.Post(() => ActivityThread.Launch(intent, this, requestCode));
 
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
             ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
-
-        public void SetResult(Result resultCode) => SetResult(resultCode, null);
 
         public void SetResult(Result resultCode, Intent data)
         {
@@ -107,37 +86,17 @@ namespace Android.App
 
         internal virtual void Start()
         {
-            if (!started)
-            {
-                started = true;
-                OnStart();
-            }
-            if (!resumed)
-            {
-                resumed = true;
-                if (OptionsMenu == null)
-                    OnCreateOptionsMenu(OptionsMenu = new MenuBuilder());
-                OnResume();
-            }
+            started = resumed = true;
+            if (OptionsMenu == null)
+                OnCreateOptionsMenu(OptionsMenu = new MenuBuilder());
         }
 
-        internal virtual void Pause()
-        {
-            if (resumed)
-            {
-                resumed = false;
-                OnPause();
-            }
-        }
+        internal virtual void Pause() => resumed = false;
 
         internal virtual void Stop()
         {
             Pause();
-            if (started)
-            {
-                started = false;
-                OnStop();
-            }
+            started = false;
         }
 
         internal virtual void Destroy() => OnDestroy();

@@ -1,7 +1,6 @@
 // Stand-in for android.widget.TextView: its text and hint, and TextChanged when the text is set.
 using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;
@@ -16,15 +15,13 @@ namespace Android.Widget
 
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
         public string Text
         {
             get => text;
             set
             {
                 text = value ?? "";
-                TextChanged?.Invoke(this, new TextChangedEventArgs(text));
+                TextChanged?.Invoke(this, new TextChangedEventArgs());
             }
         }
 
