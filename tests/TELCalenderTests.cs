@@ -82,6 +82,8 @@ namespace Lanmetix.Tests
             Assert.Equal(cal.get_sun_set(day), cal.get_moon_rise(day), TimeSpan.FromHours(1));
             Assert.Equal(cal.get_sun_rise(day), cal.get_moon_set(day), TimeSpan.FromHours(1));
             Assert.Equal(6, cal.get_raashi_by_date(day).No);
+            // the moon below the ayanamsa in tropical Aries (Visakhapatnam)
+            Assert.Equal(12, new Calinterface(new double[] { 83.2185, 17.6868, 0 }, 5.5, "").get_raashi_by_date(new DateTime(2027, 1, 14)).No);
         }
     }
 }

@@ -1106,7 +1106,7 @@ namespace TELCalender
             this.set_ayanamsa_mode();
             var julday = this.gregorien_to_jd(dt_ut);
             var rise = this.get_sun_rise_jd(julday, place);
-            var lunar_longitude = (this.get_lunar_longitude(rise) - eph.swe_get_ayanamsa_ut(rise)) % 360;
+            var lunar_longitude = (this.get_lunar_longitude(rise) - eph.swe_get_ayanamsa_ut(rise) + 360) % 360;
             var rasi_num = Math.Ceiling(lunar_longitude / 30);
             var degrees_left = rasi_num * 30 - lunar_longitude;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
