@@ -33,6 +33,8 @@ namespace Lanmetix.Tests
             Assert.InRange(l[82], 18 + 29 / 60.0, 18 + 39 / 60.0);
             Assert.Equal(1, l[85]);
             Assert.Equal(2, l[88]);
+            // 2023-08-10 in Adhika Shravana: the masa of the new moon before it
+            Assert.Equal(5, Key(Hyderabad().get_tel_calc_for_yield(new DateTime(2023, 8, 10)), 'L').Single(k => k.No == 85).start);
         }
 
         [Fact]
@@ -67,9 +69,49 @@ namespace Lanmetix.Tests
             var tithis = period.SelectMany(d => d.kalls_list[0].ll_kals).ToList();
             Assert.Equal(new[] { 28, 29, 30, 1, 2 }, tithis.Select(t => t.No));
             Assert.Equal(new DateTime(2024, 2, 9, 8, 3, 0), tithis[2].Start_time, TimeSpan.FromMinutes(2));
+            // to the second as in the day's own list
+            var feb9 = Key(Hyderabad().get_tel_calc_for_yield(new DateTime(2024, 2, 9)), 'T').Single(t => t.No == 30);
+            Assert.Equal(new DateTime(2024, 2, 9).AddHours(feb9.start), tithis[2].Start_time, TimeSpan.FromSeconds(5));
+            // a calculator that has computed a later day gives the same kalams
+            var cal = Hyderabad();
+            cal.get_tel_calc_for_yield(new DateTime(2024, 2, 11)).ToList();
+            Assert.Equal(Hyderabad().get_tel_cale_calc_for("DR", new DateTime(2024, 2, 7), new DateTime(2024, 2, 9)), cal.get_tel_cale_calc_for("DR", new DateTime(2024, 2, 7), new DateTime(2024, 2, 9)));
 
             var all = Hyderabad().get_tel_cale_calc_for_yield("A", new DateTime(2024, 2, 7), new DateTime(2024, 2, 8));
             Assert.Equal("TNYKUGRDMV", string.Concat(all.Select(j => JsonConvert.DeserializeObject<Fkalams>(j).f_kals[0].kalls_list.Single().name)));
+        }
+
+        static double H(Tuple<int, int, int> t) => t.Item1 + t.Item2 / 60.0 + t.Item3 / 3600.0;
+
+        static IEnumerable<double> Kalam(Dictionary<Tuple<int, int, int>, Tuple<int, int, int>> d) => d.SelectMany(k => new[] { H(k.Key), H(k.Value) });
+
+        static void Near(IEnumerable<double> expected, IEnumerable<double> actual)
+        {
+            Assert.Equal(expected.Count(), actual.Count());
+            Assert.All(expected.Zip(actual), p => Assert.InRange(p.First - p.Second, -2 / 60.0, 2 / 60.0));
+        }
+
+        [Fact]
+        public void OneStepEndTimesMatchTheInterpolatedOnes()
+        {
+            // 2024-04-09 the moon passes from Revati into Ashwini below the ayanamsa; 2025-05-27 Amavasya and Prathama end before the next sunrise
+            var c = new Class1();
+            var place = new double[] { 78.4867, 17.385, 0 };
+            var apr9 = new DateTime(2024, 4, 9);
+            var nak = c.get_nakshatra(apr9, place);
+            foreach (var (other, zone) in new[] { (c.get_nakshatra_new(apr9, place), 0.0), (c.get_nakshatra_ut(apr9, place), 5.5) })
+            {
+                Assert.Equal(nak.Keys, other.Keys);
+                Near(nak.Values.Select(H), other.Values.Select(t => H(t) + zone));
+            }
+            var tithi = c.get_tithi(new DateTime(2025, 5, 27), place);
+            var tithiNew = c.get_tithi_new(new DateTime(2025, 5, 27), place);
+            Assert.Equal(tithi.Keys, tithiNew.Keys);
+            Near(tithi.Values.Select(H), tithiNew.Values.Select(H));
+            Near(Kalam(c.get_abhjitgadiya2(apr9, place)), Kalam(c.get_abhijit_gadiya(apr9, place)));
+            Near(Kalam(c.get_varjjyam2(apr9, place)), Kalam(c.get_varjam(apr9, place)));
+            // the new moon before Chaitra Purnima 2024: April 8, 18:21 UT
+            Assert.InRange(c.get_new_moon(c.gregorien_to_jd(new DateTime(2024, 4, 23)), 15, -1), 2460409.26, 2460409.27);
         }
 
         [Fact]

@@ -309,16 +309,16 @@ namespace TELCalender
             var motion = rel_motion;
             var deg_fr_delta_t = degrees_left / motion;
             var deg_hr = deg_fr_delta_t * 24;
-            var tit_time = this.to_dms(rise + deg_hr - julday + this.Time_zone);
+            var tit_time = this.to_dms((rise - julday) * 24 + deg_hr + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(tithi_num)), tit_time);
-            if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num) % 30 > 1)
+            if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num + 30) % 30 > 1)
             {
                 var tithi_num_1 = tithi_num + 1;
                 var degrees_left_1 = tithi_num_1 * 12 - moon_phase;
                 var deg_fr_delta_t1 = degrees_left_1 / rel_motion;
                 var deg_hr1 = deg_fr_delta_t1 * 24;
-                var tit_time1 = this.to_dms(rise + deg_hr1 - julday + this.Time_zone);
-                result.Add(Convert.ToInt32(Math.Floor(tithi_num_1)), tit_time1);
+                var tit_time1 = this.to_dms((rise - julday) * 24 + deg_hr1 + this.Time_zone);
+                result.Add(Convert.ToInt32(Math.Floor((tithi_num_1 - 1) % 30 + 1)), tit_time1);
             }
             return result;
         }
@@ -370,23 +370,23 @@ namespace TELCalender
             var longitude_nk = ((lunar_longitude > ayanamasa) ? lunar_longitude - ayanamasa : lunar_longitude + 360 - ayanamasa) % 360;
             var nakshatra_no = Math.Ceiling(longitude_nk * 27 / 360);
             var degrees_left = nakshatra_no * 360 / 27 - longitude_nk;
-            var rel_motion = (this.get_lunar_longitude(rise + 1) - this.get_lunar_longitude(rise)) % 360;
+            var rel_motion = (this.get_lunar_longitude(rise + 1) - this.get_lunar_longitude(rise) + 360) % 360;
             var motion = rel_motion;
             var deg_fr_delta_t = degrees_left / motion;
             var deg_hr = deg_fr_delta_t * 24;
-            var nak_time = this.to_dms(rise + deg_hr - julday + this.Time_zone);
+            var nak_time = this.to_dms((rise - julday) * 24 + deg_hr + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
             var l_d_tmw = this.get_lunar_longitude(rise + 1);
             var a_t_tmw = eph.swe_get_ayanamsa_ut(rise + 1);
             var komboo = l_d_tmw > a_t_tmw ? l_d_tmw - a_t_tmw : l_d_tmw + 360 - a_t_tmw;
-            if ((Math.Ceiling(komboo * 27 / 360) - nakshatra_no) % 27 > 1)
+            if ((Math.Ceiling(komboo * 27 / 360) - nakshatra_no + 27) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
-                var degrees_left_1 = nakshatra_no * 360 / 27 - komboo;
+                var degrees_left_1 = nakshatra_no_1 * 360 / 27 - longitude_nk;
                 var deg_fr_delta_t1 = degrees_left_1 / rel_motion;
                 var deg_hr1 = deg_fr_delta_t1 * 24;
-                var nak_time1 = this.to_dms(rise + deg_hr1 - julday + this.Time_zone);
-                result.Add(Convert.ToInt32(Math.Floor(nakshatra_no_1)), nak_time1);
+                var nak_time1 = this.to_dms((rise - julday) * 24 + deg_hr1 + this.Time_zone);
+                result.Add(Convert.ToInt32(Math.Floor((nakshatra_no_1 - 1) % 27 + 1)), nak_time1);
             }
             this.reset_ayanamsa_mode();
             return result;
@@ -433,7 +433,7 @@ namespace TELCalender
             this.set_ayanamsa_mode();
             var rise = this.get_sun_rise_jd(julday, place);
             var offsets = new List<double> { 0, 0.25, 0.5, 0.75, 1 };
-            var longitude_offsets = offsets.Select(t => (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise)) % 360).ToArray();
+            var longitude_offsets = offsets.Select(t => (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise) + 360) % 360).ToArray();
             var nakshatra_no = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var degrees_left = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var motion = this.unwrap_angles(longitude_offsets);
@@ -451,7 +451,7 @@ namespace TELCalender
                 var longitude = this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27);
                 var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24);
-                result.Add(Convert.ToInt32(Math.Floor(nakshatra_no_1)), nak_time_1);
+                result.Add(Convert.ToInt32(Math.Floor((nakshatra_no_1 - 1) % 27 + 1)), nak_time_1);
             }
             this.reset_ayanamsa_mode();
             return result;
@@ -528,6 +528,7 @@ namespace TELCalender
                 var kara_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((km_num_1 - 1) % 60 + 1)), kara_time1);
             }
+            this.reset_ayanamsa_mode();
             return result;
         }
 
@@ -573,7 +574,7 @@ namespace TELCalender
             double trise_d = 0.0;
             string serr = string.Empty;
             eph.swe_rise_trans_true_hor(julday, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref trise_d, ref serr);
-            if ((trise_d < julday) || !(this.OneDayReps.sun_rise < trise_d))
+            if ((trise_d < julday) || !(this.get_sun_rise_jd(julday, place) < trise_d))
             {
                 eph.swe_rise_trans_true_hor(julday + 1, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref trise_d, ref serr);
             }
@@ -618,7 +619,7 @@ namespace TELCalender
         {
             int hr = Convert.ToInt32(Math.Floor(deg));
             double rem = Math.Abs(deg - hr) * 60.0;
-            int min = Convert.ToInt32(rem);
+            int min = Convert.ToInt32(Math.Floor(rem));
             double flmin = min;
             int sec = Convert.ToInt32(Math.Abs(Math.Round((rem - flmin) * 60.0, 6)));
             return Tuple.Create(hr, min, sec);
@@ -725,7 +726,7 @@ namespace TELCalender
             {
                 start = julday + (30 - tithi);
             }
-            var x = Enumerable.Range(0, 17).Select(i => (double)(i / 4 - 2)).ToArray();
+            var x = Enumerable.Range(0, 17).Select(i => i / 4.0 - 2).ToArray();
             var y = x.Select(i => this.get_lunar_phase(start + i)).ToArray();
             var motion = this.unwrap_angles(y);
             var diff = this.inverse_lagrange(x, motion, 360);
@@ -819,8 +820,8 @@ namespace TELCalender
             {
                 if (i == 1)
                 {
-                    var f_start_time = start_time.Item1 + start_time.Item2 / 60 + start_time.Item2 / 3600;
-                    var f_end_time = end_time.Item1 + end_time.Item2 / 60 + end_time.Item2 / 3600 - f_start_time;
+                    var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
+                    var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
                     var duration = f_end_time * (double)2 / (double)30;
                     var mark_end = mark_start + duration;
@@ -830,8 +831,8 @@ namespace TELCalender
                 }
                 if (i == 2)
                 {
-                    var f_start_time = marker1.Item1 + marker1.Item2 / 60 + marker1.Item2 / 3600;
-                    var f_end_time = second_end.Item1 + second_end.Item2 / 60 + second_end.Item2 / 3600 - f_start_time;
+                    var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
+                    var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
                     var duration = f_end_time * (double)2 / (double)30;
                     var mark_end = mark_start + duration;
@@ -912,8 +913,8 @@ namespace TELCalender
             {
                 if (i == 1)
                 {
-                    var f_start_time = start_time.Item1 + start_time.Item2 / 60 + start_time.Item2 / 3600;
-                    var f_end_time = end_time.Item1 + end_time.Item2 / 60 + end_time.Item2 / 3600 - f_start_time;
+                    var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
+                    var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
                     var duration = f_end_time * (double)2 / (double)30;
                     var mark_end = mark_start + duration;
@@ -932,8 +933,8 @@ namespace TELCalender
                 }
                 if (i == 2)
                 {
-                    var f_start_time = marker1.Item1 + marker1.Item2 / 60 + marker1.Item2 / 3600;
-                    var f_end_time = second_end.Item1 + second_end.Item2 / 60 + second_end.Item2 / 3600 - f_start_time;
+                    var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
+                    var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
                     var duration = f_end_time * (double)2 / (double)30;
                     var mark_end = mark_start + duration;
@@ -1169,7 +1170,7 @@ namespace TELCalender
             {
                 start = julday + (30 - tithi);
             }
-            var x = Enumerable.Range(1, 17).Select((offset) => offset / 4 - 2.0).ToArray(); ;
+            var x = Enumerable.Range(1, 17).Select((offset) => offset / 4.0 - 2.0).ToArray(); ;
             var y = x.Select((i) => this.get_lunar_phase(start + i)).ToArray();
             var motion = this.unwrap_angles(y);
             var diff = this.inverse_lagrange(x, motion, 360);
@@ -1182,7 +1183,7 @@ namespace TELCalender
             double kaliday = 588465.5;
             double year = 365.256360417;
             var days = julday - kaliday + (4 - mass_no) * 30;
-            var result = Convert.ToInt32(days / year);
+            var result = Convert.ToInt32(Math.Floor(days / year));
             return result;
         }
 
