@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Gms.Common.Apis;
 using Android.Gms.Location.Places;
 using Android.Gms.Maps.Model;
+using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
@@ -55,7 +56,8 @@ namespace Lanmetix.Droid.Adapters
             {
                 AutocompletePredictionBuffer buffer = PlacesClass.GeoDataApi.GetAutocompletePredictionsAsync(adapter.googleApiClient, constraint.ToString(), adapter.bounds, adapter.placeFilter).Result;
                 if (buffer.Status.IsSuccess)
-                    predictions = buffer.ToList();
+                    predictions = buffer.Select(p => p.Freeze().JavaCast<IAutocompletePrediction>()).ToList();
+                buffer.Release();
                 return new FilterResults { Count = predictions.Count };
             }
 

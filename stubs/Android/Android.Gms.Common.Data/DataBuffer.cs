@@ -17,6 +17,9 @@ namespace Android.Gms.Common.Data
 
         public Statuses Status { get; }
 
+        // Holds no native memory here: nothing to free.
+        public void Release() { }
+
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -6,5 +6,7 @@ namespace Android.Gms.Location.Places
         string PlaceId { get; }
 
         string Description { get; }
+
+        Java.Lang.Object Freeze();
     }
 }

@@ -8,5 +8,7 @@ namespace Android.Gms.Location.Places
         LatLng LatLng { get; }
 
         string AddressFormatted { get; }
+
+        Java.Lang.Object Freeze();
     }
 }

@@ -27,6 +27,9 @@ namespace Android.Locations
 
         public string Description => AddressFormatted;
 
+        // A city does not change: it is its own frozen copy.
+        public Java.Lang.Object Freeze() => this;
+
         internal Address Address => new Address { Locality = fields[0], AdminArea = fields[1] };
 
         // Whether the description, from one of its words on, starts with the query.
