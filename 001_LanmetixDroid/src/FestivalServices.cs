@@ -50,6 +50,7 @@ namespace Lanmetix.Droid
             string descriptionText = GetString(Resource.String.notification_description);
             NotificationChannel channel = new NotificationChannel(CHANNEL_ID, name, Android.App.NotificationImportance.Default);
             channel.Description = descriptionText;
+            ((NotificationManager)GetSystemService(NotificationService)).CreateNotificationChannel(channel);
         }
 
         public override Android.OS.IBinder OnBind(Intent intent)
@@ -62,10 +63,12 @@ namespace Lanmetix.Droid
         {
             if (isCreateFestivalChannel == true)
             {
+                CreateFestivalChannel();
                 Notification notification = new Notification.Builder(this)
                     .SetContentTitle("Festival")
                     .SetContentText("list of festival")
                     .SetSmallIcon(Resource.Drawable.notification_icon_background)
+                    .SetChannelId(CHANNEL_ID)
                     .Build();
 
                 StartForeground(startId, notification);
@@ -129,6 +132,7 @@ namespace Lanmetix.Droid
             caldayob.CreatedDate = DateTime.Now.Date;
             caldayob.ModifiedDate = DateTime.Now.Date;
             OneDayKalamTotalJson onedaykalamtotalob = JsonConvert.DeserializeObject<OneDayKalamTotalJson>(onedaykalamjson);
+            onedaykalamjson = "";
             foreach (var olddktbykydtob1 in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
             {
                 if ((char)olddktbykydtob1.key == 'F')
