@@ -16,12 +16,21 @@ namespace Lanmetix.Tests
     public sealed class BackendFixture : IDisposable
     {
         public readonly string Users = Path.Combine(Path.GetTempPath(), "lanmetix-users-" + Guid.NewGuid().ToString("N") + ".json");
-        readonly WebApplication server;
+        readonly string url;
+        WebApplication server;
 
         public BackendFixture()
         {
             var strings = XElement.Load(typeof(Resource).Assembly.GetManifestResourceStream("values/strings.xml"));
-            server = Server.BackendServer.Start(strings.Elements().First(e => (string)e.Attribute("name") == "ApiBaseUrl").Value.TrimEnd('/'), Users);
+            url = strings.Elements().First(e => (string)e.Attribute("name") == "ApiBaseUrl").Value.TrimEnd('/');
+            server = Server.BackendServer.Start(url, Users);
+        }
+
+        // What the steps show while the backend is down; it starts again after them on the same users file.
+        public string Stopped(Func<string> steps)
+        {
+            server.StopAsync().Wait();
+            try { return steps(); } finally { server = Server.BackendServer.Start(url, Users); }
         }
 
         // The user whose field has the value, in the users file.
@@ -60,6 +69,8 @@ namespace Lanmetix.Tests
             SignUp(NewDevice(), "job2@example.com");
             Assert.IsType<SignInActivty>(ActivityThread.Top);
             Assert.True(new PrefSettings(Application.Context).GetRegistrationState());
+            var user = backend.User("email", "job2@example.com");
+            Assert.Equal((DateTime.Today, DateTime.Today), (((DateTime)user["createdDate"]).Date, ((DateTime)user["updatedDate"]).Date));
         }
 
         [Fact]

@@ -126,8 +126,8 @@ namespace Lanmetix.Droid
                 data.isActive = true;
                 data.updatedBy = 1;
                 data.createdBy = 1;
-                data.updatedDate = DateTime.Parse(dob.Text);
-                data.createdDate = DateTime.Parse(dob.Text);
+                data.updatedDate = DateTime.Now;
+                data.createdDate = DateTime.Now;
 
                 count++;
                 if (count <= 10)
@@ -142,6 +142,10 @@ namespace Lanmetix.Droid
                     catch(Exception ex)
                     {
                         LibManager.Instance.ShowSnackBarMessage(scrollView, "Registraion Page", "On", "Error in Registration", ex);
+                        signUpButton.Enabled = true;
+                        scrollView.Alpha = 1f;
+                        progressBar.Visibility = ViewStates.Invisible;
+                        return;
                     }
 
                     if (response.StatusCode == 200)
