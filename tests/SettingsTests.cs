@@ -16,10 +16,18 @@ namespace Lanmetix.Tests
     public class SettingsTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly string data = Devices.NewData();
+        readonly BackendFixture backend;
         Device.Device device;
         bool cachesRestarted;
 
-        public SettingsTests(BackendFixture backend) { }
+        public SettingsTests(BackendFixture backend) { this.backend = backend; }
+
+        // The steps in a locale whose decimal separator is a comma.
+        static T InGerman<T>(Func<T> steps)
+        {
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try { return steps(); } finally { CultureInfo.DefaultThreadCurrentCulture = null; }
+        }
 
         // A signed-in device at the first preset (Andhra Pradesh) in the given language, on the settings screen.
         string Open(int langIndex = 1)
@@ -88,7 +96,8 @@ namespace Lanmetix.Tests
             Open();
             Assert.Contains("actSettLocAutoComplete AutoCompleteTextView \"xq\"\n", device.Run("type actSettLocAutoComplete xq"));
             Assert.Contains("AutoCompleteTextView \"Kat\" [Kathmandu, Bagmati, Nepal]", device.Run("type actSettLocAutoComplete Kat"));
-            device.Run("pick actSettLocAutoComplete Kathmandu, Bagmati, Nepal");
+            Assert.Contains("[snackbar] Error in fetching timezone", backend.Stopped(() => device.Run("pick actSettLocAutoComplete Kathmandu, Bagmati, Nepal")));
+            InGerman(() => device.Run("type actSettLocAutoComplete Kat", "pick actSettLocAutoComplete Kathmandu, Bagmati, Nepal"));
             Save("Kathmandu, Bagmati, Nepal", "Asia/Kathmandu", 5.75, 27.717, 85.324);
         }
 
@@ -103,7 +112,7 @@ namespace Lanmetix.Tests
             device.Run("check isLocMan off");
             Assert.Contains("[dialog] Snackbar | Location permission is needed to find your place | buttons: OK", device.Run("check isLocMan on"));
             Assert.Contains("[permission]", device.Run("dialog OK"));
-            Assert.Contains("isLocManText EditText \"Hyderabad,Telangana\" disabled", device.Run("permission grant"));
+            Assert.Contains("isLocManText EditText \"Hyderabad,Telangana\" disabled", InGerman(() => device.Run("permission grant")));
             Save("Hyderabad,Telangana", "Asia/Kolkata", 5.5, 17.41, 78.47);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -372,6 +373,12 @@ namespace Lanmetix.Droid
             mGoogleApiClient.Connect();
         }
 
+        public override void OnStop()
+        {
+            mGoogleApiClient.Disconnect();
+            base.OnStop();
+        }
+
         #region GooglePlacesSearch
         async Task GetDetails(string placeid)
         {
@@ -393,7 +400,7 @@ namespace Lanmetix.Droid
                     {
                         PlaceBuffer placeBuffer = response;
 
-                        var place = placeBuffer.FirstOrDefault();
+                        var place = placeBuffer.FirstOrDefault().Freeze().JavaCast<IPlace>();
 
                         FetchTimezone(place);
 
@@ -406,13 +413,15 @@ namespace Lanmetix.Droid
                     alert.SetMessage("Please enable Data Services");
                     alert.Create().Show();
                 }
-
+                response.Release();
             }
         }
         #endregion
 
         async void FetchTimezone(IPlace place)
         {
+            try
+            {
             PrefSettings preferences = new PrefSettings(Application.Context);
             preferences.SaveIsHome(false);
             string key = Resources.GetString(Resource.String.GoogleTimezoneAPIKey);
@@ -420,7 +429,7 @@ namespace Lanmetix.Droid
             HttpClient httpClient = new HttpClient();
             DateTime epochStart = new DateTime(1970, 1, 1);
             TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
-            string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + place.LatLng.Latitude.ToString() + "," + place.LatLng.Longitude.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
+            string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + place.LatLng.Latitude.ToString(CultureInfo.InvariantCulture) + "," + place.LatLng.Longitude.ToString(CultureInfo.InvariantCulture) + "&timestamp=" + currentEpochTime.TotalSeconds.ToString(CultureInfo.InvariantCulture) + "&key=" + key;
             HttpResponseMessage response = await httpClient.GetAsync(url);
 
             if (response.IsSuccessStatusCode)
@@ -436,6 +445,11 @@ namespace Lanmetix.Droid
                 flagHome = 1;
                 isManLocation.Checked = false;
                 
+            }
+            }
+            catch (Exception ex)
+            {
+                LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "FetchTimezone", "Error in fetching timezone", ex);
             }
         }
 
@@ -562,7 +576,7 @@ namespace Lanmetix.Droid
             }
             catch (Exception ex)
             {
-                LibManager.Instance.ShowSnackBarMessage(linearLayout, "SettingsFragmentNew", "OnRequestPermissionsResult", "Error in request permissions", ex);
+                LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "OnRequestPermissionsResult", "Error in request permissions", ex);
 
             }
         }
@@ -626,11 +640,12 @@ namespace Lanmetix.Droid
                     switch_progress_bar.Visibility = ViewStates.Gone;
                     switch_location_text.Visibility = ViewStates.Gone;
                     isManLocation.Checked = false;
+                    apiClient.Disconnect();
                 }
             }
             catch (Exception ex)
             {
-                LibManager.Instance.ShowSnackBarMessage(linearLayout, "SettingsFragmentNew", "GetLatLng", "Error in longitude and latitude", ex);
+                LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "GetLatLng", "Error in longitude and latitude", ex);
 
             }
 
@@ -649,7 +664,7 @@ namespace Lanmetix.Droid
                 HttpClient httpClient = new HttpClient();
                 DateTime epochStart = new DateTime(1970, 1, 1);
                 TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
-                string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + lat.ToString() + "," + lng.ToString() + "&timestamp=" + currentEpochTime.TotalSeconds.ToString() + "&key=" + key;
+                string url = Resources.GetString(Resource.String.GoogleTimezoneAPIUrl) + "?location=" + lat.ToString(CultureInfo.InvariantCulture) + "," + lng.ToString(CultureInfo.InvariantCulture) + "&timestamp=" + currentEpochTime.TotalSeconds.ToString(CultureInfo.InvariantCulture) + "&key=" + key;
                 HttpResponseMessage response = await httpClient.GetAsync(url);
 
                 if (response.IsSuccessStatusCode)
@@ -677,7 +692,7 @@ namespace Lanmetix.Droid
             }
             catch (Exception ex)
             {
-                LibManager.Instance.ShowSnackBarMessage(linearLayout, "SettingsFragmentNew", "FetchTimezone", "Error in fetching timezone", ex);
+                LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "FetchTimezone", "Error in fetching timezone", ex);
 
             }
         }
@@ -703,7 +718,7 @@ namespace Lanmetix.Droid
             }
             catch (Exception ex)
             {
-                LibManager.Instance.ShowSnackBarMessage(linearLayout, "SettingsFragmentNew", "GetLocationName", "Error in fetching timezone", ex);
+                LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "GetLocationName", "Error in fetching timezone", ex);
             }
         }
         #endregion
