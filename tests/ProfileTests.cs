@@ -89,7 +89,13 @@ namespace Lanmetix.Tests
             Assert.Contains("profile_image CircleImageView bitmap 320x240", device.Run("photo " + picture));
             device.Run("menu Calendar");
             Assert.Equal(new Uri(picture).AbsoluteUri, Row().Image);
-            Assert.Contains("profile_image CircleImageView bitmap 200x200", OpenProfile().Screen());
+            var reopened = OpenProfile();
+            Assert.Contains("profile_image CircleImageView bitmap 200x200", reopened.Screen());
+
+            // the camera opened and closed without a photo: the picture stays
+            Assert.Contains("== Camera", reopened.Run("tap profilefab", "dialog Take Photo", "permission grant"));
+            reopened.Run("back", "menu Calendar");
+            Assert.Equal(new Uri(picture).AbsoluteUri, Row().Image);
         }
     }
 }

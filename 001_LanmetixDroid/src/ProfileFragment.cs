@@ -117,7 +117,7 @@ namespace Lanmetix.Droid
                     var path = string.Empty;
 
                     path = Android.Net.Uri.Parse(list1[0].Image).Path;
-                    System.IO.FileStream fs = System.IO.File.OpenRead(path);
+                    using System.IO.FileStream fs = System.IO.File.OpenRead(path);
                     int ang = GetRotationAngle(path);
                     Android.Graphics.BitmapFactory.Options options = new Android.Graphics.BitmapFactory.Options();
                     var bitmap = Android.Graphics.BitmapFactory.DecodeStream(fs, null, options);
@@ -285,7 +285,6 @@ namespace Lanmetix.Droid
                 Intent intent = new Intent(MediaStore.ActionImageCapture);
                 File file = new File(Android.OS.Environment.ExternalStorageDirectory, "SunhlagnaImages.jpg");
                 camera_file = file.AbsolutePath;
-                image_path = camera_file;
                 Android.Net.Uri outputFileUri = Android.Support.V4.Content.FileProvider.GetUriForFile(ctx, ctx.ApplicationContext.PackageName + ".provider", file); //file was from the creation above
                 intent.PutExtra(MediaStore.ExtraOutput, outputFileUri);
                 intent.PutExtra("fileuri", Android.Net.Uri.FromFile(file).ToString());
@@ -306,7 +305,7 @@ namespace Lanmetix.Droid
 
         private void OnTimeSet(object sender, TimePickerDialog.TimeSetEventArgs e)
         {
-            etime.Text = e.HourOfDay.ToString() + ":" + e.Minute.ToString();
+            etime.Text = e.HourOfDay.ToString() + ":" + e.Minute.ToString("00");
         }
 
         private void Edate_Click(object sender, System.EventArgs e)
@@ -346,6 +345,7 @@ namespace Lanmetix.Droid
                     profile.SetImageBitmap(bitmap1);
                     Bitmap roundedbitmap = CreateRoundedBitmap(bitmap1, 10);
                     imgProfilePic.SetImageBitmap(roundedbitmap);
+                    image_path = camera_file;
                     profileassignedflag = 1;
                 }
                 else if (requestCode == 2 && resultCode == (int)Android.App.Result.Ok)
@@ -458,7 +458,7 @@ namespace Lanmetix.Droid
                 //Decode image size
                 BitmapFactory.Options o = new BitmapFactory.Options();
                 o.InJustDecodeBounds = true;
-                BitmapFactory.DecodeFile(camera_file, o);
+                BitmapFactory.DecodeFile(filename, o);
 
                 o.InJustDecodeBounds = true;
                 //Find the correct scale value. It should be the power of 2.
@@ -477,7 +477,7 @@ namespace Lanmetix.Droid
 
                 o2.OutWidth = 100; //Pixels
                 o2.OutHeight = 100; //Pixels
-                return BitmapFactory.DecodeFile(camera_file, o2);
+                return BitmapFactory.DecodeFile(filename, o2);
             }
             catch (Exception e)
             {
