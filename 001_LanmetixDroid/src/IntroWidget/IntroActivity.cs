@@ -11,7 +11,8 @@ namespace Lanmetix.Droid.IntroWidget
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.introFragmentWizarActivity);
-            SupportFragmentManager.BeginTransaction().Add(Resource.Id.form_wizard_fragment, new IntroWidgetMain()).Commit();
+            if (savedInstanceState == null)
+                SupportFragmentManager.BeginTransaction().Add(Resource.Id.form_wizard_fragment, new IntroWidgetMain()).Commit();
         }
     }
 }
