@@ -282,7 +282,7 @@ namespace Lanmetix.Droid
                 string lang = LibManager.Instance.language;
                 if (resourcestring == "L")
                 {
-                    datee.Text = dt.ToString("yyyy MMM dd ")+ today_dt.ToString("hh:mm tt");
+                    datee.Text = dt.ToString("yyyy MMM dd ")+ DateTime.Now.ToString("hh:mm tt");
                     foreach (var valOb1 in valOb.onedaykalams)
                     {
                         if (valOb1.No == 81)

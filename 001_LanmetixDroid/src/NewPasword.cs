@@ -63,7 +63,11 @@ namespace Lanmetix.Droid
                 {
                     response = await apiManager.ResetPassword(model);
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    progressBar.Visibility = ViewStates.Gone;
+                    saveButton.Enabled = true;
+                    LibManager.Instance.ShowSnackBarMessage(View, "NewPasword", "ResetPassword", "Error in resetting password", ex);
+                    return;
                 }
                 if (response)
                 {

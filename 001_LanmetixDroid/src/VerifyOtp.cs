@@ -78,9 +78,12 @@ namespace Lanmetix.Droid
             {
                 response = await apiManager.VerifyOtp(model);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                progressBar.Visibility = ViewStates.Gone;
+                verifyOtp.Enabled = true;
+                LibManager.Instance.ShowSnackBarMessage(View, "VerifyOtp", "VerifyOtpfun", "Error in verifying otp", ex);
+                return;
             }
 
             if (response.Message != null)

@@ -73,9 +73,12 @@ namespace Lanmetix.Droid
             {
                 response = await apiManager.VerifyUser(user);
             }
-            catch (System.Exception )
+            catch (System.Exception ex)
             {
-
+                progressBar.Visibility = ViewStates.Gone;
+                verifyButton.Enabled = true;
+                LibManager.Instance.ShowSnackBarMessage(View, "VerifyUsers", "UpdateUser", "Error in verifying user", ex);
+                return;
             }
 
             if (response.Message != null)
