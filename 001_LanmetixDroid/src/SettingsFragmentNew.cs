@@ -566,6 +566,9 @@ namespace Lanmetix.Droid
                     else
                     {
                         LibManager.Instance.ShowSnackBarMessage(view, "SettingsFragmentNew", "OnRequestPermissionsResult", GetString(Resource.String.location_permission_denied), null);
+                        switch_progress_bar.Visibility = ViewStates.Gone;
+                        switch_location_text.Visibility = ViewStates.Gone;
+                        isManLocation.Checked = false;
 
                     }
                 }
