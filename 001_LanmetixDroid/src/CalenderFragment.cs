@@ -160,7 +160,6 @@ namespace Lanmetix.Droid
                 LibManager.Instance.ShowSnackBarMessage(view, "CalenderFragment", "LoadSharePrefs", "Error in shared preferences", ex);
             }
         }
-        private DateTime today_dt = DateTime.Now;
         public bool GetHomeStatus()
         {
             PrefSettings pref = new PrefSettings(ctx);
