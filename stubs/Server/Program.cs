@@ -1,5 +1,5 @@
 // Replacement for the Lanmetix backend REST API and Google's time-zone web API, listening on 127.0.0.1 only.
-// JSON property names as in 001_LanmetixDroid/src/Models. A BaseApiResponseModel comes with HTTP status = its StatusCode.
+// JSON property names as in Lanmetix.Droid/src/Models. A BaseApiResponseModel comes with HTTP status = its StatusCode.
 //   POST /api/users               DataBaseUser          -> BaseApiResponseModel<DataBaseUser>: 200 saved (Model has userId), 409 email or phone taken
 //   POST /api/users/signin        SignInModel           -> BaseApiResponseModel<DataBaseUser>: 200 signed in, 401 wrong user name or password
 //   POST /api/users/verify        VerifyUserModel       -> BaseApiResponseModel<VerifyUserModel>: 200 OTP sent (printed here), 404 not registered;
