@@ -43,7 +43,7 @@ namespace Lanmetix.Tests
         }
     }
 
-    // Jobs 2, 3 and 4: sign up, sign in and forgot password against the backend.
+    // Sign up, sign in and forgot password against the backend.
     public class AuthTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly BackendFixture backend;

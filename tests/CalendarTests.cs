@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Jobs 6-10: the main drawer's panchangam, day presses, day details, festivals and the background caches, for Visakhapatnam.
+    // The main drawer's panchangam, day presses, day details, festivals and the background caches, for Visakhapatnam.
     public class CalendarTests : IDisposable
     {
         readonly string data = Devices.NewData();

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Jobs 13, 22 and 23: the Galvolia picker, its single wheels and the date-of-birth dialog.
+    // The Galvolia picker, its single wheels and the date-of-birth dialog.
     public class GalvoliaTests
     {
         static string Text(Date date) => new SimpleDateFormat("yyyy-MM-dd HH:mm").Format(date);

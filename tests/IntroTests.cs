@@ -21,7 +21,7 @@ namespace Lanmetix.Tests
 
         public void Dispose() { if (Directory.Exists(data)) Directory.Delete(data, true); }
 
-        // Job 5: the chosen language is saved in the UserSettings row, the main drawer opens and CalService caches
+        // The chosen language is saved in the UserSettings row, the main drawer opens and CalService caches
         // the days around today for the prefs' place and zone (0, 0 and GMT on a fresh device).
         [Fact]
         public void NextSavesTheChosenLanguage()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Job 1: the launcher routes by the registration and sign-in states and the UserSettings record.
+    // The launcher routes by the registration and sign-in states and the UserSettings record.
     public class LaunchTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Job 12: the profile in the main drawer, saved locally when leaving it and updated on the backend.
+    // The profile in the main drawer, saved locally when leaving it and updated on the backend.
     public class ProfileTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly BackendFixture backend;

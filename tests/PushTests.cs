@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Jobs 17 and 18: a push message becomes a notification that opens MainActivity; a new push token reaches prefs and the backend.
+    // A push message becomes a notification that opens MainActivity; a new push token reaches prefs and the backend.
     public class PushTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly BackendFixture backend;

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Job 11: the settings screen (preset city, place search, device location, language); the time-zone API answered by the backend replacement.
+    // The settings screen (preset city, place search, device location, language); the time-zone API answered by the backend replacement.
     public class SettingsTests : IClassFixture<BackendFixture>, IDisposable
     {
         readonly string data = Devices.NewData();

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Lanmetix.Tests
 {
-    // Jobs 14-16: purchases, buying a calendar sync and the sync wizard, with the store answering unpaid unless a test sets a purchase.
+    // Purchases, buying a calendar sync and the sync wizard, with the store answering unpaid unless a test sets a purchase.
     public class SyncTests : IDisposable
     {
         readonly string data = Devices.NewData();
