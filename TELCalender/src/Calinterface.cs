@@ -145,7 +145,6 @@ namespace TELCalender
                 }
 
             }
-            Fkalams fkalls = new Fkalams();
             return JsonConvert.SerializeObject(get_final_day_kalams(list_all_day_kalls, start_time, end_time));
         }
 
@@ -183,7 +182,6 @@ namespace TELCalender
         public List<Daykalls> get_tnyk_kalam(DateTime start_time, DateTime end_time, char Cal_index)
         {
             int total_days = (end_time - start_time).Days;
-            List<Dictionary<int, DateTime>> tithi_for_duration = new List<Dictionary<int, DateTime>>();
             List<Kalams> lall_kals = new List<Kalams>();
             int ccmp = 0;
             for (int i = -1; i <= total_days; i++)
@@ -206,13 +204,11 @@ namespace TELCalender
                 {
                     sdttime_dic = Tcal_calu.get_karana(check_date, place);
                 }
-                Dictionary<int, DateTime> dticthi_dic = new Dictionary<int, DateTime>();
                 foreach (var item in sdttime_dic)
                 {
                     DateTime end_time_tit_date = check_date.AddHours(Convert.ToDouble(item.Value.Item1));
                     end_time_tit_date = end_time_tit_date.AddMinutes(Convert.ToDouble(item.Value.Item2));
                     end_time_tit_date = end_time_tit_date.AddSeconds(Convert.ToDouble(item.Value.Item3));
-                    dticthi_dic.Add(item.Key, end_time_tit_date);
                     if (ccmp == 0)
                     {
                         this.tithi_start = end_time_tit_date;
@@ -221,7 +217,6 @@ namespace TELCalender
                     Kalams kall_ob = get_kal_object(item.Key, end_time_tit_date);
                     lall_kals.Add(kall_ob);
                 }
-                tithi_for_duration.Add(dticthi_dic);
             }
             lall_kals.RemoveAt(0);
             List<Daykalls> ldaw_kall = new List<Daykalls>();
@@ -237,7 +232,6 @@ namespace TELCalender
         public List<Daykalls> get_grudmv_kalam(DateTime start_time, DateTime end_time, char Cal_index)
         {
             int total_days = (end_time - start_time).Days;
-            List<Dictionary<int, DateTime>> tithi_for_duration = new List<Dictionary<int, DateTime>>();
             List<Kalams> lall_kals = new List<Kalams>();
             int ccmp = 0;
             for (int i = -1; i <= total_days; i++)
