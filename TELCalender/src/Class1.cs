@@ -83,7 +83,7 @@ namespace TELCalender
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             double fd = cal_ut[0];
 
-            eph.swe_rise_trans_true_hor(fd, 0, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
+            eph.swe_rise_trans_true_hor(fd, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
             eph.swe_jdet_to_utc(xr[0], SwissEph.SE_GREG_CAL, ref year, ref month, ref day, ref hour, ref min, ref sec);
             DateTime dateTime1 = new DateTime(year, month, day, hour, min, (int)sec);
 
@@ -99,7 +99,7 @@ namespace TELCalender
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             fd = cal_ut[0];
 
-            eph.swe_rise_trans_true_hor(fd, 0, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
+            eph.swe_rise_trans_true_hor(fd, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
             eph.swe_jdet_to_utc(xr[0], SwissEph.SE_GREG_CAL, ref year, ref month, ref day, ref hour, ref min, ref sec);
             dateTime1 = new DateTime(year, month, day, hour, min, (int)sec);
             return (dateTime1);
@@ -113,7 +113,7 @@ namespace TELCalender
             double[] cal_ut = new double[10];
             string serr = string.Empty, serr_warning = string.Empty;
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
-            eph.swe_rise_trans_true_hor(cal_ut[0], 0, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
+            eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
                 place, 0, 0, 0, ref trise_d, ref serr);
 
             int year = 0, mon = 0, day = 0, hour = 0, mint = 0;
@@ -129,7 +129,7 @@ namespace TELCalender
             {
                 datetime_ut = datetime_ut.AddDays(-1);
                 eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
-                eph.swe_rise_trans_true_hor(cal_ut[0], 0, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
+                eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
                     place, 0, 0, 0, ref trise_d, ref serr);
                 eph.swe_jdet_to_utc(trise_d, SwissEph.SE_GREG_CAL, ref year, ref mon, ref day, ref hour, ref mint, ref sec);
                 dt1 = new DateTime(year, mon, day, hour, mint, (int)sec);
@@ -220,7 +220,7 @@ namespace TELCalender
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
             string serr = string.Empty, serr_warning = string.Empty;
-            eph.swe_calc_ut(julday, 1, 2, result, ref serr);
+            eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[0];
         }
 
@@ -229,7 +229,7 @@ namespace TELCalender
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
             string serr = string.Empty, serr_warning = string.Empty;
-            eph.swe_calc_ut(julday, 1, 2, result, ref serr);
+            eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[1];
         }
 
