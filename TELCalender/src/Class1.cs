@@ -71,12 +71,10 @@ namespace TELCalender
         public DateTime get_sun_rise(DateTime datetime_ut, double[] place)
         {
             double[] xr = new double[10];
-            double[] xs = new double[10];
             int year = 0, month = 0, day = 0, hour = 0, min = 0;
             double sec = 0.0;
             double[] cal_ut = new double[10];
             string serr = string.Empty;
-            string serr_warning = string.Empty;
 
 
             // converting Gregorien date to julian day
@@ -107,11 +105,9 @@ namespace TELCalender
 
         public DateTime get_sun_set(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
                 place, 0, 0, 0, ref trise_d, ref serr);
@@ -139,11 +135,9 @@ namespace TELCalender
 
         public DateTime get_moon_set(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_MOON, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref trise_d, ref serr);
 
@@ -169,11 +163,9 @@ namespace TELCalender
 
         public DateTime get_moon_rise(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
 
             // calculating julian day from Gregorien date
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
@@ -210,7 +202,7 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_calc_ut(julday, SwissEph.SE_SUN, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[0];
         }
@@ -219,7 +211,7 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[0];
         }
@@ -228,7 +220,7 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[1];
         }
@@ -339,11 +331,7 @@ namespace TELCalender
             var rel_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
             var motion = rel_motion.Select(t => t).ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var tit_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
-            int tit_hr = tit_time.Item1;
-            int tit_min = tit_time.Item2;
-            int tit_sec = tit_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(tithi_num)), tit_time);
 
             if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num + 30) % 30 > 1)
@@ -351,7 +339,6 @@ namespace TELCalender
                 var tithi_num_1 = tithi_num + 1;
                 var degrees_left_1 = tithi_num_1 * 12 - moon_phase;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
                 var tit_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((tithi_num_1 - 1) % 30 + 1)), tit_time1);
             }
@@ -402,21 +389,15 @@ namespace TELCalender
             var offsets = new List<double> { 0, 0.25, 0.5, 0.75, 1 };
             var longitude_offsets = offsets.Select(t => this.get_lunar_longitude(rise + t) <= eph.swe_get_ayanamsa_ut(rise) ? (this.get_lunar_longitude(rise + t) + 360 - eph.swe_get_ayanamsa_ut(rise)) % 360 : (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise)) % 360).ToArray();
             var nakshatra_no = Math.Ceiling(longitude_offsets[0] * 27 / 360);
-            var degrees_left = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var motion = this.unwrap_angles(longitude_offsets);
             var deg_fr_delt_t = this.inverse_lagrange(offsets.ToArray(), motion, nakshatra_no * 360 / 27);
-            var val = Math.Abs(deg_fr_delt_t) * 24;
             var nak_time = this.to_dms(((rise - julday) + deg_fr_delt_t) * 24 + this.Time_zone);
-            int nak_hr = nak_time.Item1;
-            int nak_min = nak_time.Item2;
-            int nak_sec = nak_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
 
             if ((Math.Ceiling(longitude_offsets[longitude_offsets.Length - 1] * 27 / 360) - nakshatra_no) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var longitude = Math.Abs(this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27));
-                var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24 + this.Time_zone);
                 var nak_num = (nakshatra_no_1 - 1) % 27 + 1;
                 result.Add(Convert.ToInt32(Math.Floor(nak_num)), nak_time_1);
@@ -435,21 +416,15 @@ namespace TELCalender
             var offsets = new List<double> { 0, 0.25, 0.5, 0.75, 1 };
             var longitude_offsets = offsets.Select(t => (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise) + 360) % 360).ToArray();
             var nakshatra_no = Math.Ceiling(longitude_offsets[0] * 27 / 360);
-            var degrees_left = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var motion = this.unwrap_angles(longitude_offsets);
             var deg_fr_delt_t = this.inverse_lagrange(offsets.ToArray(), motion, nakshatra_no * 360 / 27);
-            var val = Math.Abs(deg_fr_delt_t) * 24;
             var nak_time = this.to_dms(((rise - julday) + deg_fr_delt_t) * 24);
-            int nak_hr = nak_time.Item1;
-            int nak_min = nak_time.Item2;
-            int nak_sec = nak_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
 
             if ((Math.Ceiling(longitude_offsets[longitude_offsets.Length - 1] * 27 / 360) - nakshatra_no) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var longitude = this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27);
-                var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24);
                 result.Add(Convert.ToInt32(Math.Floor((nakshatra_no_1 - 1) % 27 + 1)), nak_time_1);
             }
@@ -474,7 +449,6 @@ namespace TELCalender
             var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
             var motion = peria;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var yog_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(yog)), yog_time);
             var lunar = (this.get_lunar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
@@ -486,7 +460,6 @@ namespace TELCalender
                 var yog_state = yog_no * 360 / 27;
                 var degrees_left_1 = yog_state - total;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
                 var yog_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((yog_no - 1) % 27 + 1)), yog_time1);
             }
@@ -512,7 +485,6 @@ namespace TELCalender
             var relative_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
             var motion = relative_motion.ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var kara_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(km_num)), kara_time);
             var sol_long_1 = this.get_solar_longitude(rise + 1);
@@ -524,7 +496,6 @@ namespace TELCalender
                 var rise_stat_1 = km_num_1 * 6;
                 var actions = rise_stat_1 - diff;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, actions);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
                 var kara_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((km_num_1 - 1) % 60 + 1)), kara_time1);
             }
@@ -999,9 +970,6 @@ namespace TELCalender
                 var min = item.Start_time.Minute / 60.0;
                 var sec = item.Start_time.Second / 3600.0;
                 var sum = hr + min + sec;
-                var _ = item.End_time.Hour;
-                var _1 = item.End_time.Minute / 60;
-                var _2 = item.End_time.Second / 3600;
                 var ttravel = (item.End_time - item.Start_time).TotalHours;
                 var calc = sum + period[item.No - 1] / 24 * ttravel;
                 var ptravel = ttravel * 2 / 30;
@@ -1065,9 +1033,6 @@ namespace TELCalender
                 var min = item.Start_time.Minute / 60.0;
                 var sec = item.Start_time.Second / 3600.0;
                 var sum = hr + min + sec;
-                var _ = item.End_time.Hour;
-                var _1 = item.End_time.Minute / 60;
-                var _2 = item.End_time.Second / 3600;
                 var ttravel = (item.End_time - item.Start_time).TotalHours;
                 var calc = sum + period[item.No - 1] / 24 * ttravel;
                 var ptravel = ttravel * 2 / 30;
@@ -1120,7 +1085,6 @@ namespace TELCalender
             Dictionary<int, List<Tuple<int, int, int>>> result = new Dictionary<int, List<Tuple<int, int, int>>>();
             this.reset_ayanamsa_mode();
             var twd_deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left - 30);
-            var deg_hr1 = twd_deg_fr_delta_t * 24;
             var tmrw_ras_time = this.to_dms((rise + twd_deg_fr_delta_t - julday) * 24 + this.Time_zone);
             var tmrw_ras_time_fin = tmrw_ras_time;
             var rasi_no = Convert.ToInt32(rasi_num);
@@ -1260,8 +1224,6 @@ namespace TELCalender
             var moon_phase_num = Math.Ceiling(moon_phase / 6);
             var degrees_left = moon_phase_num * 6 - moon_phase;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
-            var solar_longDiffs = this.OneDayReps.solar_long_diff;
             var motion = this.OneDayReps.relative_motion.ToArray();
             var datas_c = motion;
             var datas_x = offsets.ToArray();
@@ -1302,7 +1264,6 @@ namespace TELCalender
             var long_diffs = lun_lon_day.Select(t => t > ayn ? (t - ayn) % 360 : (t + 360 - ayn) % 360).ToArray();
             this.OneDayReps.longitudes_nk = long_diffs;
             var nak_no = Convert.ToInt32(Math.Ceiling(long_diffs[0] * 27 / 360));
-            var degrees_left = (Math.Ceiling(long_diffs[0] * 27 / 360));
             var motion = this.unwrap_angles(long_diffs);
             var datas_c = motion;
             var datas_x = offsets.ToArray();
@@ -1390,13 +1351,10 @@ namespace TELCalender
             var sum_of_longitudes = ((this.OneDayReps.lunar_longitude_day - this.OneDayReps.ayanamasa_ut) % 360 + (this.get_solar_longitude(rise) - this.OneDayReps.ayanamasa_ut) % 360) % 360;
             var total = (sum_of_longitudes + 360) % 360;
             var yog = Math.Ceiling(total * 27 / 360);
-            var rise_state = yog * 360 / 27;
-            var degrees_left = total;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
             var solar_longDiffs = this.OneDayReps.solar_long_diff.Select(t => t > 0 ? t : t + 360).ToArray();
             var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
-            var motion = peria;
             var datas_c = peria;
             var datas_x = offsets.ToArray();
             var navayog_index = new int[] { -4, -3, -2, -1, 0, 1, 2, 3 };
@@ -1524,7 +1482,6 @@ namespace TELCalender
             var ras_time_1 = (rise + deg_fr_delta_t - julday) * 24 + this.Time_zone;
             this.reset_ayanamsa_mode();
             var twd_deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left - 30);
-            var deg_hr1 = twd_deg_fr_delta_t * 24;
             var ras_time_2 = (rise + twd_deg_fr_delta_t - julday) * 24 + this.Time_zone;
             OneDayKalams result = new OneDayKalams();
             result.No = Convert.ToInt32(rasi_num);
@@ -1675,7 +1632,6 @@ namespace TELCalender
             var masam_number = this.OneDayReps.masam_number;
             var festivals = this.OneDayReps.festivals;
             var first_tmp = this.get_sun_rise_test(dt_ut, place);
-            var second_tmp = this.get_sun_set_test(dt_ut, place);
             var first_pra_kar_count = tithi_list.Where(t => t.No == 1).ToList().Count;
             var pra_ka_pra_tith_count = tithi_list.Where(t => t.No == 30).ToList().Count;
             var thrurnnal = tithi_list.Where(t => ((t.No > 9) && (t.No < 15))).ToList().Count;
@@ -1707,7 +1663,6 @@ namespace TELCalender
                 {
                     var replacted_val = new OneDayKalams();
                     replacted_val.No = festivals[key];
-                    var special = (replacted_val.No == 3) ? true : false;
                     replacted_val.start = item.start;
                     var sun_rise = DateTime.Today;
                     sun_rise = sun_rise.AddHours(first_tmp);
