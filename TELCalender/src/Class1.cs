@@ -794,7 +794,7 @@ namespace TELCalender
                     var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
                     var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -805,7 +805,7 @@ namespace TELCalender
                     var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
                     var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -887,7 +887,7 @@ namespace TELCalender
                     var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
                     var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -895,7 +895,7 @@ namespace TELCalender
                     if (start_key == 19)
                     {
                         var mark_start1 = f_start_time + 0.9375 * f_end_time;
-                        var duration1 = f_end_time * (double)2 / (double)30;
+                        var duration1 = f_end_time * 2 / 30;
                         var mark_end1 = mark_start1 + duration1;
                         var s_start_duration1 = this.to_dms(mark_start1);
                         var s_end_duration1 = this.to_dms(mark_end1);
@@ -907,7 +907,7 @@ namespace TELCalender
                     var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
                     var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -915,7 +915,7 @@ namespace TELCalender
                     if (end_key == 19)
                     {
                         var mark_start1 = f_start_time + 0.9375 * f_end_time;
-                        var duration1 = f_end_time * (double)2 / (double)30;
+                        var duration1 = f_end_time * 2 / 30;
                         var mark_end1 = mark_start1 + duration1;
                         var s_start_duration1 = this.to_dms(mark_start1);
                         var s_end_duration1 = this.to_dms(mark_end1);
