@@ -247,8 +247,7 @@ namespace TELCalender
             var sol_lon = this.get_solar_longitude(julday);
             var ayn = this.get_ayanmasa_ut(julday);
             var diff = sol_lon > ayn ? sol_lon - ayn : sol_lon + 360 - ayn;
-            var sol_long_ayn = diff;
-            return sol_long_ayn;
+            return diff;
         }
 
         public double get_abosulte_lunar_longitude(double julday)
@@ -256,8 +255,7 @@ namespace TELCalender
             var ayn = this.get_ayanmasa_ut(julday);
             var lun_lon = this.get_lunar_longitude(julday);
             var diff = lun_lon > ayn ? lun_lon - ayn : lun_lon + 360 - ayn;
-            var lun_lon_ayn = diff;
-            return lun_lon_ayn;
+            return diff;
         }
 
         public double inverse_lagrange(double[] x, double[] y, double ya)
@@ -933,14 +931,12 @@ namespace TELCalender
             8, 9.6, 8.2, 4, 4, 7.2, 6.4, 9.6, 12};
 
             var nakshstra_start_dict = new Dictionary<int, DateTime>();
-            var t_to_day = dt_ut;
             for (int days = -1; days <= 1; days++)
             {
-                var new_d = t_to_day.AddDays(days);
-                var new_d1 = new_d;
+                var new_d = dt_ut.AddDays(days);
                 foreach (var item in this.get_nakshatra(new_d, place))
                 {
-                    var nak_st = new_d1;
+                    var nak_st = new_d;
                     nak_st = nak_st.AddHours(item.Value.Item1);
                     nak_st = nak_st.AddMinutes(item.Value.Item2);
                     nak_st = nak_st.AddSeconds(item.Value.Item3);
@@ -996,14 +992,12 @@ namespace TELCalender
             var period = new double[] {16.8, 19.2, 21.6, 20.8, 15.2, 14, 21.6, 17.6, 22.4, 21.6, 17.6, 16.8, 18, 17.6, 15.2,
          15.2, 13.6, 15.2, 17.6, 19.2, 17.6, 13.6, 13.6, 16.8, 16, 19.2, 21.6};
             var nakshstra_start_dict = new Dictionary<int, DateTime>();
-            var t_to_day = dt_ut;
             for (int days = -1; days <= 1; days++)
             {
-                var new_d = t_to_day.AddDays(days);
-                var new_d1 = new_d;
+                var new_d = dt_ut.AddDays(days);
                 foreach (var item in this.get_nakshatra(new_d, place))
                 {
-                    var nak_st = new_d1;
+                    var nak_st = new_d;
                     nak_st = nak_st.AddHours(item.Value.Item1);
                     nak_st = nak_st.AddMinutes(item.Value.Item2);
                     nak_st = nak_st.AddSeconds(item.Value.Item3);
@@ -1047,10 +1041,8 @@ namespace TELCalender
         public Kalams2 get_kal_object1(int key, DateTime end_time)
         {
             var dict_item = new Kalams2() { No = key };
-            var _r = this.tithi_start;
-            dict_item.Start_time = _r;
-            var end_time_1 = end_time;
-            dict_item.End_time = end_time_1;
+            dict_item.Start_time = this.tithi_start;
+            dict_item.End_time = end_time;
             this.tithi_start = end_time.AddSeconds(+1);
             return dict_item;
         }
@@ -1086,9 +1078,8 @@ namespace TELCalender
             this.reset_ayanamsa_mode();
             var twd_deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left - 30);
             var tmrw_ras_time = this.to_dms((rise + twd_deg_fr_delta_t - julday) * 24 + this.Time_zone);
-            var tmrw_ras_time_fin = tmrw_ras_time;
             var rasi_no = Convert.ToInt32(rasi_num);
-            result.Add(rasi_no, new List<Tuple<int, int, int>> { tmrw_ras_time_fin, ras_time });
+            result.Add(rasi_no, new List<Tuple<int, int, int>> { tmrw_ras_time, ras_time });
             return result;
         }
 
@@ -1118,8 +1109,7 @@ namespace TELCalender
             {
                 masa %= 12;
             }
-            var masa_num = masa;
-            result.Add(Convert.ToInt32(masa_num), kshaya_check);
+            result.Add(Convert.ToInt32(masa), kshaya_check);
             return result;
         }
 
@@ -1517,8 +1507,7 @@ namespace TELCalender
                 masa %= 12;
             }
             this.OneDayReps.masam_number = Convert.ToInt32(masa);
-            int masa_num = Convert.ToInt32(masa);
-            return masa_num;
+            return Convert.ToInt32(masa);
         }
 
         public int get_samvatsara_test(DateTime dt_ut, double[] place)
