@@ -363,8 +363,8 @@ namespace TELCalender
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
             var l_d_tmw = this.get_lunar_longitude(rise + 1);
             var a_t_tmw = eph.swe_get_ayanamsa_ut(rise + 1);
-            var komboo = l_d_tmw > a_t_tmw ? l_d_tmw - a_t_tmw : l_d_tmw + 360 - a_t_tmw;
-            if ((Math.Ceiling(komboo * 27 / 360) - nakshatra_no + 27) % 27 > 1)
+            var longitude_nk_tmw = l_d_tmw > a_t_tmw ? l_d_tmw - a_t_tmw : l_d_tmw + 360 - a_t_tmw;
+            if ((Math.Ceiling(longitude_nk_tmw * 27 / 360) - nakshatra_no + 27) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var degrees_left_1 = nakshatra_no_1 * 360 / 27 - longitude_nk;
@@ -444,15 +444,15 @@ namespace TELCalender
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
             var solar_longDiffs = offsets.Select(t => (this.get_solar_longitude(rise + t) - this.get_solar_longitude(rise)) % 360).ToArray().Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
-            var motion = peria;
+            var yoga_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
+            var motion = yoga_motion;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var yog_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(yog)), yog_time);
             var lunar = (this.get_lunar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
             var solar = (this.get_solar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
-            var paeri = (lunar + solar) % 360;
-            if ((Math.Ceiling((paeri + 360) % 360 * 27 / 360) - yog + 27) % 27 > 1)
+            var sum_of_longitudes_tmw = (lunar + solar) % 360;
+            if ((Math.Ceiling((sum_of_longitudes_tmw + 360) % 360 * 27 / 360) - yog + 27) % 27 > 1)
             {
                 var yog_no = yog + 1;
                 var yog_state = yog_no * 360 / 27;
@@ -487,13 +487,13 @@ namespace TELCalender
             result.Add(Convert.ToInt32(Math.Floor(km_num)), kara_time);
             var sol_long_1 = this.get_solar_longitude(rise + 1);
             var lun_long_1 = this.get_lunar_longitude(rise + 1);
-            var lunisolar_komboo = ((lun_long_1 > sol_long_1) ? (lun_long_1 - sol_long_1) % 360 : (lun_long_1 + 360 - sol_long_1) % 360) / 6;
-            if ((Math.Ceiling(lunisolar_komboo) - km_num + 60) % 60 > 1)
+            var lunisolar_tmw = ((lun_long_1 > sol_long_1) ? (lun_long_1 - sol_long_1) % 360 : (lun_long_1 + 360 - sol_long_1) % 360) / 6;
+            if ((Math.Ceiling(lunisolar_tmw) - km_num + 60) % 60 > 1)
             {
                 var km_num_1 = km_num + 1;
                 var rise_stat_1 = km_num_1 * 6;
-                var actions = rise_stat_1 - diff;
-                var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, actions);
+                var degrees_left_1 = rise_stat_1 - diff;
+                var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
                 var kara_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((km_num_1 - 1) % 60 + 1)), kara_time1);
             }
@@ -503,17 +503,16 @@ namespace TELCalender
 
         public double[] unwrap_angles(double[] angles)
         {
-            var copy_array = angles;
             foreach (int i in Enumerable.Range(1, angles.Length - 1))
             {
-                if (copy_array[i] < copy_array[(i - 1)])
+                if (angles[i] < angles[(i - 1)])
                 {
-                    copy_array[i] += 360;
+                    angles[i] += 360;
                 }
             }
 
-            Array.Sort(copy_array);
-            return copy_array;
+            Array.Sort(angles);
+            return angles;
         }
 
         public void set_ayanamsa_mode()
@@ -1068,10 +1067,10 @@ namespace TELCalender
             var rasi_num = Math.Ceiling(lunar_longitude / 30);
             var degrees_left = rasi_num * 30 - lunar_longitude;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360);
-            var solar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
-            var peria = solar_longDiffs.Zip(lunar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
-            var motion = peria.ToArray();
+            var ayanamsa_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360);
+            var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
+            var rel_motion = lunar_longDiffs.Zip(ayanamsa_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
+            var motion = rel_motion.ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var ras_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             Dictionary<int, List<Tuple<int, int, int>>> result = new Dictionary<int, List<Tuple<int, int, int>>>();
@@ -1175,12 +1174,12 @@ namespace TELCalender
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
             var solar_longDiffs = offsets.Select(t => (this.get_solar_longitude(rise + t) - this.get_solar_longitude(rise)) % 360);
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
-            var motion = peria.ToArray();
+            var rel_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
+            var motion = rel_motion.ToArray();
             this.OneDayReps.relative_motion = motion;
             this.OneDayReps.lunar_long_diff = lunar_longDiffs.ToArray();
             this.OneDayReps.solar_long_diff = solar_longDiffs.ToArray();
-            var datas_c = peria.Select(t => t).ToArray();
+            var datas_c = rel_motion.Select(t => t).ToArray();
             var datas_x = offsets.ToArray();
             var main_tithi = Convert.ToInt32(Math.Floor(tithi_num));
             var navatithi_index = new int[] { -3, -2, -1, 0, 1, 2 };
@@ -1188,7 +1187,7 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, 12 * navatithi_index[i] + degrees_left)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1199,9 +1198,9 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[i + 1];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return this.OneDayReps.tithi_list = final_list;
         }
 
@@ -1223,7 +1222,7 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, 6 * navatithi_index[i] + degrees_left)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1234,9 +1233,9 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[i + 1];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             this.reset_ayanamsa_mode();
             return final_list;
         }
@@ -1275,13 +1274,13 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, Convert.ToDouble(i) * 360 / 27)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
-                lstBlogPosts.Add(new OneDayKalams { No = nak_num_array[(i + 1)], start = time_part[i], end = time_part[(i + 1)] });
+                rows.Add(new OneDayKalams { No = nak_num_array[(i + 1)], start = time_part[i], end = time_part[(i + 1)] });
             }
-            this.OneDayReps.nakastra_list = lstBlogPosts;
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            this.OneDayReps.nakastra_list = rows;
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return final_list;
         }
 
@@ -1344,15 +1343,15 @@ namespace TELCalender
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
             var solar_longDiffs = this.OneDayReps.solar_long_diff.Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
-            var datas_c = peria;
+            var yoga_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
+            var datas_c = yoga_motion;
             var datas_x = offsets.ToArray();
             var navayog_index = new int[] { -4, -3, -2, -1, 0, 1, 2, 3 };
             var time_part = (from i in navayog_index
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, (yog + i) * 360 / 27 - total)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1363,10 +1362,10 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[(i + 1)];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
             this.reset_ayanamsa_mode();
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return final_list;
         }
 
@@ -1464,10 +1463,10 @@ namespace TELCalender
             var rasi_num = Math.Ceiling(lunar_longitude / 30);
             var degrees_left = rasi_num * 30 - lunar_longitude;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360).ToArray();
-            this.OneDayReps.ayanmasa_long_diff = lunar_longDiffs;
-            var peria = this.OneDayReps.lunar_long_diff.Zip(lunar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t).ToArray();
-            var motion = peria;
+            var ayanamsa_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360).ToArray();
+            this.OneDayReps.ayanmasa_long_diff = ayanamsa_longDiffs;
+            var rel_motion = this.OneDayReps.lunar_long_diff.Zip(ayanamsa_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t).ToArray();
+            var motion = rel_motion;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var ras_time_1 = (rise + deg_fr_delta_t - julday) * 24 + this.Time_zone;
             this.reset_ayanamsa_mode();
@@ -1620,7 +1619,7 @@ namespace TELCalender
             var nakastra_list = this.OneDayReps.nakastra_list;
             var masam_number = this.OneDayReps.masam_number;
             var festivals = this.OneDayReps.festivals;
-            var first_tmp = this.get_sun_rise_test(dt_ut, place);
+            var sun_rise_hours = this.get_sun_rise_test(dt_ut, place);
             var first_pra_kar_count = tithi_list.Where(t => t.No == 1).ToList().Count;
             var pra_ka_pra_tith_count = tithi_list.Where(t => t.No == 30).ToList().Count;
             var thrurnnal = tithi_list.Where(t => ((t.No > 9) && (t.No < 15))).ToList().Count;
@@ -1654,19 +1653,19 @@ namespace TELCalender
                     replacted_val.No = festivals[key];
                     replacted_val.start = item.start;
                     var sun_rise = DateTime.Today;
-                    sun_rise = sun_rise.AddHours(first_tmp);
-                    var sun_set = DateTime.Today;
-                    sun_set = sun_set.AddHours(item.end);
+                    sun_rise = sun_rise.AddHours(sun_rise_hours);
+                    var tith_end = DateTime.Today;
+                    tith_end = tith_end.AddHours(item.end);
                     var tith_start = DateTime.Today;
                     tith_start = tith_start.AddHours(item.start);
-                    var nul = DateTime.Today;
-                    if (sun_rise <= sun_set)
+                    var today = DateTime.Today;
+                    if (sun_rise <= tith_end)
                     {
-                        if (((sun_set - nul).TotalHours >= 24) && ((tith_start - nul).TotalHours >= 20))
+                        if (((tith_end - today).TotalHours >= 24) && ((tith_start - today).TotalHours >= 20))
                         {
                             continue;
                         }
-                        else if ((sun_set - nul).TotalHours >= 38)
+                        else if ((tith_end - today).TotalHours >= 38)
                         {
                             continue;
                         }
