@@ -71,19 +71,17 @@ namespace TELCalender
         public DateTime get_sun_rise(DateTime datetime_ut, double[] place)
         {
             double[] xr = new double[10];
-            double[] xs = new double[10];
             int year = 0, month = 0, day = 0, hour = 0, min = 0;
             double sec = 0.0;
             double[] cal_ut = new double[10];
             string serr = string.Empty;
-            string serr_warning = string.Empty;
 
 
             // converting Gregorien date to julian day
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             double fd = cal_ut[0];
 
-            eph.swe_rise_trans_true_hor(fd, 0, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
+            eph.swe_rise_trans_true_hor(fd, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
             eph.swe_jdet_to_utc(xr[0], SwissEph.SE_GREG_CAL, ref year, ref month, ref day, ref hour, ref min, ref sec);
             DateTime dateTime1 = new DateTime(year, month, day, hour, min, (int)sec);
 
@@ -99,7 +97,7 @@ namespace TELCalender
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             fd = cal_ut[0];
 
-            eph.swe_rise_trans_true_hor(fd, 0, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
+            eph.swe_rise_trans_true_hor(fd, SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH | SwissEph.SEFLG_TOPOCTR, SwissEph.SE_CALC_RISE | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref xr[0], ref serr);
             eph.swe_jdet_to_utc(xr[0], SwissEph.SE_GREG_CAL, ref year, ref month, ref day, ref hour, ref min, ref sec);
             dateTime1 = new DateTime(year, month, day, hour, min, (int)sec);
             return (dateTime1);
@@ -107,13 +105,11 @@ namespace TELCalender
 
         public DateTime get_sun_set(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
-            eph.swe_rise_trans_true_hor(cal_ut[0], 0, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
+            eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
                 place, 0, 0, 0, ref trise_d, ref serr);
 
             int year = 0, mon = 0, day = 0, hour = 0, mint = 0;
@@ -129,7 +125,7 @@ namespace TELCalender
             {
                 datetime_ut = datetime_ut.AddDays(-1);
                 eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
-                eph.swe_rise_trans_true_hor(cal_ut[0], 0, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
+                eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_SUN, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION,
                     place, 0, 0, 0, ref trise_d, ref serr);
                 eph.swe_jdet_to_utc(trise_d, SwissEph.SE_GREG_CAL, ref year, ref mon, ref day, ref hour, ref mint, ref sec);
                 dt1 = new DateTime(year, mon, day, hour, mint, (int)sec);
@@ -139,11 +135,9 @@ namespace TELCalender
 
         public DateTime get_moon_set(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
             eph.swe_rise_trans_true_hor(cal_ut[0], SwissEph.SE_MOON, "", SwissEph.SEFLG_SWIEPH, SwissEph.SE_CALC_SET | SwissEph.SE_BIT_DISC_CENTER | SwissEph.SE_BIT_NO_REFRACTION, place, 0, 0, 0, ref trise_d, ref serr);
 
@@ -169,11 +163,9 @@ namespace TELCalender
 
         public DateTime get_moon_rise(DateTime datetime_ut, double[] place)
         {
-            double[] xr = new double[10];
-            double[] xs = new double[10];
-            double trise_d = 0.0, tset_d = 0.0;
+            double trise_d = 0.0;
             double[] cal_ut = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
 
             // calculating julian day from Gregorien date
             eph.swe_utc_to_jd(datetime_ut.Year, datetime_ut.Month, datetime_ut.Day, datetime_ut.Hour, datetime_ut.Minute, datetime_ut.Second, SwissEph.SE_GREG_CAL, cal_ut, ref serr);
@@ -210,7 +202,7 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
+            string serr = string.Empty;
             eph.swe_calc_ut(julday, SwissEph.SE_SUN, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[0];
         }
@@ -219,8 +211,8 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
-            eph.swe_calc_ut(julday, 1, 2, result, ref serr);
+            string serr = string.Empty;
+            eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[0];
         }
 
@@ -228,8 +220,8 @@ namespace TELCalender
         {
             eph.swe_set_topo(longitude, lattitude, attitude);
             double[] result = new double[10];
-            string serr = string.Empty, serr_warning = string.Empty;
-            eph.swe_calc_ut(julday, 1, 2, result, ref serr);
+            string serr = string.Empty;
+            eph.swe_calc_ut(julday, SwissEph.SE_MOON, SwissEph.SEFLG_SWIEPH, result, ref serr);
             return result[1];
         }
 
@@ -255,8 +247,7 @@ namespace TELCalender
             var sol_lon = this.get_solar_longitude(julday);
             var ayn = this.get_ayanmasa_ut(julday);
             var diff = sol_lon > ayn ? sol_lon - ayn : sol_lon + 360 - ayn;
-            var sol_long_ayn = diff;
-            return sol_long_ayn;
+            return diff;
         }
 
         public double get_abosulte_lunar_longitude(double julday)
@@ -264,8 +255,7 @@ namespace TELCalender
             var ayn = this.get_ayanmasa_ut(julday);
             var lun_lon = this.get_lunar_longitude(julday);
             var diff = lun_lon > ayn ? lun_lon - ayn : lun_lon + 360 - ayn;
-            var lun_lon_ayn = diff;
-            return lun_lon_ayn;
+            return diff;
         }
 
         public double inverse_lagrange(double[] x, double[] y, double ya)
@@ -339,11 +329,7 @@ namespace TELCalender
             var rel_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
             var motion = rel_motion.Select(t => t).ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var tit_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
-            int tit_hr = tit_time.Item1;
-            int tit_min = tit_time.Item2;
-            int tit_sec = tit_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(tithi_num)), tit_time);
 
             if ((Math.Ceiling(this.get_lunar_phase(rise + 1) / 12) - tithi_num + 30) % 30 > 1)
@@ -351,7 +337,6 @@ namespace TELCalender
                 var tithi_num_1 = tithi_num + 1;
                 var degrees_left_1 = tithi_num_1 * 12 - moon_phase;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
                 var tit_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((tithi_num_1 - 1) % 30 + 1)), tit_time1);
             }
@@ -378,8 +363,8 @@ namespace TELCalender
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
             var l_d_tmw = this.get_lunar_longitude(rise + 1);
             var a_t_tmw = eph.swe_get_ayanamsa_ut(rise + 1);
-            var komboo = l_d_tmw > a_t_tmw ? l_d_tmw - a_t_tmw : l_d_tmw + 360 - a_t_tmw;
-            if ((Math.Ceiling(komboo * 27 / 360) - nakshatra_no + 27) % 27 > 1)
+            var longitude_nk_tmw = l_d_tmw > a_t_tmw ? l_d_tmw - a_t_tmw : l_d_tmw + 360 - a_t_tmw;
+            if ((Math.Ceiling(longitude_nk_tmw * 27 / 360) - nakshatra_no + 27) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var degrees_left_1 = nakshatra_no_1 * 360 / 27 - longitude_nk;
@@ -402,21 +387,15 @@ namespace TELCalender
             var offsets = new List<double> { 0, 0.25, 0.5, 0.75, 1 };
             var longitude_offsets = offsets.Select(t => this.get_lunar_longitude(rise + t) <= eph.swe_get_ayanamsa_ut(rise) ? (this.get_lunar_longitude(rise + t) + 360 - eph.swe_get_ayanamsa_ut(rise)) % 360 : (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise)) % 360).ToArray();
             var nakshatra_no = Math.Ceiling(longitude_offsets[0] * 27 / 360);
-            var degrees_left = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var motion = this.unwrap_angles(longitude_offsets);
             var deg_fr_delt_t = this.inverse_lagrange(offsets.ToArray(), motion, nakshatra_no * 360 / 27);
-            var val = Math.Abs(deg_fr_delt_t) * 24;
             var nak_time = this.to_dms(((rise - julday) + deg_fr_delt_t) * 24 + this.Time_zone);
-            int nak_hr = nak_time.Item1;
-            int nak_min = nak_time.Item2;
-            int nak_sec = nak_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
 
             if ((Math.Ceiling(longitude_offsets[longitude_offsets.Length - 1] * 27 / 360) - nakshatra_no) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var longitude = Math.Abs(this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27));
-                var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24 + this.Time_zone);
                 var nak_num = (nakshatra_no_1 - 1) % 27 + 1;
                 result.Add(Convert.ToInt32(Math.Floor(nak_num)), nak_time_1);
@@ -435,21 +414,15 @@ namespace TELCalender
             var offsets = new List<double> { 0, 0.25, 0.5, 0.75, 1 };
             var longitude_offsets = offsets.Select(t => (this.get_lunar_longitude(rise + t) - eph.swe_get_ayanamsa_ut(rise) + 360) % 360).ToArray();
             var nakshatra_no = Math.Ceiling(longitude_offsets[0] * 27 / 360);
-            var degrees_left = Math.Ceiling(longitude_offsets[0] * 27 / 360);
             var motion = this.unwrap_angles(longitude_offsets);
             var deg_fr_delt_t = this.inverse_lagrange(offsets.ToArray(), motion, nakshatra_no * 360 / 27);
-            var val = Math.Abs(deg_fr_delt_t) * 24;
             var nak_time = this.to_dms(((rise - julday) + deg_fr_delt_t) * 24);
-            int nak_hr = nak_time.Item1;
-            int nak_min = nak_time.Item2;
-            int nak_sec = nak_time.Item3;
             result.Add(Convert.ToInt32(Math.Floor(nakshatra_no)), nak_time);
 
             if ((Math.Ceiling(longitude_offsets[longitude_offsets.Length - 1] * 27 / 360) - nakshatra_no) % 27 > 1)
             {
                 var nakshatra_no_1 = nakshatra_no + 1;
                 var longitude = this.inverse_lagrange(offsets.ToArray(), longitude_offsets, nakshatra_no_1 * 360 / 27);
-                var deg_val = Math.Abs(longitude) * 24;
                 var nak_time_1 = this.to_dms(((rise - julday) + longitude) * 24);
                 result.Add(Convert.ToInt32(Math.Floor((nakshatra_no_1 - 1) % 27 + 1)), nak_time_1);
             }
@@ -471,22 +444,20 @@ namespace TELCalender
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
             var solar_longDiffs = offsets.Select(t => (this.get_solar_longitude(rise + t) - this.get_solar_longitude(rise)) % 360).ToArray().Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
-            var motion = peria;
+            var yoga_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
+            var motion = yoga_motion;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var yog_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(yog)), yog_time);
             var lunar = (this.get_lunar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
             var solar = (this.get_solar_longitude(rise + 1) - eph.swe_get_ayanamsa_ut(rise + 1)) % 360;
-            var paeri = (lunar + solar) % 360;
-            if ((Math.Ceiling((paeri + 360) % 360 * 27 / 360) - yog + 27) % 27 > 1)
+            var sum_of_longitudes_tmw = (lunar + solar) % 360;
+            if ((Math.Ceiling((sum_of_longitudes_tmw + 360) % 360 * 27 / 360) - yog + 27) % 27 > 1)
             {
                 var yog_no = yog + 1;
                 var yog_state = yog_no * 360 / 27;
                 var degrees_left_1 = yog_state - total;
                 var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
                 var yog_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((yog_no - 1) % 27 + 1)), yog_time1);
             }
@@ -512,19 +483,17 @@ namespace TELCalender
             var relative_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
             var motion = relative_motion.ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
-            var deg_hr = deg_fr_delta_t * 24;
             var kara_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             result.Add(Convert.ToInt32(Math.Floor(km_num)), kara_time);
             var sol_long_1 = this.get_solar_longitude(rise + 1);
             var lun_long_1 = this.get_lunar_longitude(rise + 1);
-            var lunisolar_komboo = ((lun_long_1 > sol_long_1) ? (lun_long_1 - sol_long_1) % 360 : (lun_long_1 + 360 - sol_long_1) % 360) / 6;
-            if ((Math.Ceiling(lunisolar_komboo) - km_num + 60) % 60 > 1)
+            var lunisolar_tmw = ((lun_long_1 > sol_long_1) ? (lun_long_1 - sol_long_1) % 360 : (lun_long_1 + 360 - sol_long_1) % 360) / 6;
+            if ((Math.Ceiling(lunisolar_tmw) - km_num + 60) % 60 > 1)
             {
                 var km_num_1 = km_num + 1;
                 var rise_stat_1 = km_num_1 * 6;
-                var actions = rise_stat_1 - diff;
-                var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, actions);
-                var deg_hr1 = deg_fr_delta_t1 * 24;
+                var degrees_left_1 = rise_stat_1 - diff;
+                var deg_fr_delta_t1 = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left_1);
                 var kara_time1 = this.to_dms((rise + deg_fr_delta_t1 - julday) * 24 + this.Time_zone);
                 result.Add(Convert.ToInt32(Math.Floor((km_num_1 - 1) % 60 + 1)), kara_time1);
             }
@@ -534,17 +503,16 @@ namespace TELCalender
 
         public double[] unwrap_angles(double[] angles)
         {
-            var copy_array = angles;
             foreach (int i in Enumerable.Range(1, angles.Length - 1))
             {
-                if (copy_array[i] < copy_array[(i - 1)])
+                if (angles[i] < angles[(i - 1)])
                 {
-                    copy_array[i] += 360;
+                    angles[i] += 360;
                 }
             }
 
-            Array.Sort(copy_array);
-            return copy_array;
+            Array.Sort(angles);
+            return angles;
         }
 
         public void set_ayanamsa_mode()
@@ -823,7 +791,7 @@ namespace TELCalender
                     var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
                     var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -834,7 +802,7 @@ namespace TELCalender
                     var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
                     var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -916,7 +884,7 @@ namespace TELCalender
                     var f_start_time = start_time.Item1 + start_time.Item2 / 60.0 + start_time.Item3 / 3600.0;
                     var f_end_time = end_time.Item1 + end_time.Item2 / 60.0 + end_time.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[start_key - 1] / 24 * (f_end_time);
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -924,7 +892,7 @@ namespace TELCalender
                     if (start_key == 19)
                     {
                         var mark_start1 = f_start_time + 0.9375 * f_end_time;
-                        var duration1 = f_end_time * (double)2 / (double)30;
+                        var duration1 = f_end_time * 2 / 30;
                         var mark_end1 = mark_start1 + duration1;
                         var s_start_duration1 = this.to_dms(mark_start1);
                         var s_end_duration1 = this.to_dms(mark_end1);
@@ -936,7 +904,7 @@ namespace TELCalender
                     var f_start_time = marker1.Item1 + marker1.Item2 / 60.0 + marker1.Item3 / 3600.0;
                     var f_end_time = second_end.Item1 + second_end.Item2 / 60.0 + second_end.Item3 / 3600.0 - f_start_time;
                     var mark_start = f_start_time + period[end_key - 1] / 24 * f_end_time;
-                    var duration = f_end_time * (double)2 / (double)30;
+                    var duration = f_end_time * 2 / 30;
                     var mark_end = mark_start + duration;
                     var s_start_duration = this.to_dms(mark_start);
                     var s_end_duration = this.to_dms(mark_end);
@@ -944,7 +912,7 @@ namespace TELCalender
                     if (end_key == 19)
                     {
                         var mark_start1 = f_start_time + 0.9375 * f_end_time;
-                        var duration1 = f_end_time * (double)2 / (double)30;
+                        var duration1 = f_end_time * 2 / 30;
                         var mark_end1 = mark_start1 + duration1;
                         var s_start_duration1 = this.to_dms(mark_start1);
                         var s_end_duration1 = this.to_dms(mark_end1);
@@ -962,14 +930,12 @@ namespace TELCalender
             8, 9.6, 8.2, 4, 4, 7.2, 6.4, 9.6, 12};
 
             var nakshstra_start_dict = new Dictionary<int, DateTime>();
-            var t_to_day = dt_ut;
             for (int days = -1; days <= 1; days++)
             {
-                var new_d = t_to_day.AddDays(days);
-                var new_d1 = new_d;
+                var new_d = dt_ut.AddDays(days);
                 foreach (var item in this.get_nakshatra(new_d, place))
                 {
-                    var nak_st = new_d1;
+                    var nak_st = new_d;
                     nak_st = nak_st.AddHours(item.Value.Item1);
                     nak_st = nak_st.AddMinutes(item.Value.Item2);
                     nak_st = nak_st.AddSeconds(item.Value.Item3);
@@ -999,9 +965,6 @@ namespace TELCalender
                 var min = item.Start_time.Minute / 60.0;
                 var sec = item.Start_time.Second / 3600.0;
                 var sum = hr + min + sec;
-                var _ = item.End_time.Hour;
-                var _1 = item.End_time.Minute / 60;
-                var _2 = item.End_time.Second / 3600;
                 var ttravel = (item.End_time - item.Start_time).TotalHours;
                 var calc = sum + period[item.No - 1] / 24 * ttravel;
                 var ptravel = ttravel * 2 / 30;
@@ -1028,14 +991,12 @@ namespace TELCalender
             var period = new double[] {16.8, 19.2, 21.6, 20.8, 15.2, 14, 21.6, 17.6, 22.4, 21.6, 17.6, 16.8, 18, 17.6, 15.2,
          15.2, 13.6, 15.2, 17.6, 19.2, 17.6, 13.6, 13.6, 16.8, 16, 19.2, 21.6};
             var nakshstra_start_dict = new Dictionary<int, DateTime>();
-            var t_to_day = dt_ut;
             for (int days = -1; days <= 1; days++)
             {
-                var new_d = t_to_day.AddDays(days);
-                var new_d1 = new_d;
+                var new_d = dt_ut.AddDays(days);
                 foreach (var item in this.get_nakshatra(new_d, place))
                 {
-                    var nak_st = new_d1;
+                    var nak_st = new_d;
                     nak_st = nak_st.AddHours(item.Value.Item1);
                     nak_st = nak_st.AddMinutes(item.Value.Item2);
                     nak_st = nak_st.AddSeconds(item.Value.Item3);
@@ -1065,9 +1026,6 @@ namespace TELCalender
                 var min = item.Start_time.Minute / 60.0;
                 var sec = item.Start_time.Second / 3600.0;
                 var sum = hr + min + sec;
-                var _ = item.End_time.Hour;
-                var _1 = item.End_time.Minute / 60;
-                var _2 = item.End_time.Second / 3600;
                 var ttravel = (item.End_time - item.Start_time).TotalHours;
                 var calc = sum + period[item.No - 1] / 24 * ttravel;
                 var ptravel = ttravel * 2 / 30;
@@ -1082,10 +1040,8 @@ namespace TELCalender
         public Kalams2 get_kal_object1(int key, DateTime end_time)
         {
             var dict_item = new Kalams2() { No = key };
-            var _r = this.tithi_start;
-            dict_item.Start_time = _r;
-            var end_time_1 = end_time;
-            dict_item.End_time = end_time_1;
+            dict_item.Start_time = this.tithi_start;
+            dict_item.End_time = end_time;
             this.tithi_start = end_time.AddSeconds(+1);
             return dict_item;
         }
@@ -1111,20 +1067,18 @@ namespace TELCalender
             var rasi_num = Math.Ceiling(lunar_longitude / 30);
             var degrees_left = rasi_num * 30 - lunar_longitude;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360);
-            var solar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
-            var peria = solar_longDiffs.Zip(lunar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
-            var motion = peria.ToArray();
+            var ayanamsa_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360);
+            var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
+            var rel_motion = lunar_longDiffs.Zip(ayanamsa_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
+            var motion = rel_motion.ToArray();
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var ras_time = this.to_dms((rise + deg_fr_delta_t - julday) * 24 + this.Time_zone);
             Dictionary<int, List<Tuple<int, int, int>>> result = new Dictionary<int, List<Tuple<int, int, int>>>();
             this.reset_ayanamsa_mode();
             var twd_deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left - 30);
-            var deg_hr1 = twd_deg_fr_delta_t * 24;
             var tmrw_ras_time = this.to_dms((rise + twd_deg_fr_delta_t - julday) * 24 + this.Time_zone);
-            var tmrw_ras_time_fin = tmrw_ras_time;
             var rasi_no = Convert.ToInt32(rasi_num);
-            result.Add(rasi_no, new List<Tuple<int, int, int>> { tmrw_ras_time_fin, ras_time });
+            result.Add(rasi_no, new List<Tuple<int, int, int>> { tmrw_ras_time, ras_time });
             return result;
         }
 
@@ -1154,8 +1108,7 @@ namespace TELCalender
             {
                 masa %= 12;
             }
-            var masa_num = masa;
-            result.Add(Convert.ToInt32(masa_num), kshaya_check);
+            result.Add(Convert.ToInt32(masa), kshaya_check);
             return result;
         }
 
@@ -1221,12 +1174,12 @@ namespace TELCalender
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = offsets.Select(t => (this.get_lunar_longitude(rise + t) - this.get_lunar_longitude(rise)) % 360);
             var solar_longDiffs = offsets.Select(t => (this.get_solar_longitude(rise + t) - this.get_solar_longitude(rise)) % 360);
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
-            var motion = peria.ToArray();
+            var rel_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t);
+            var motion = rel_motion.ToArray();
             this.OneDayReps.relative_motion = motion;
             this.OneDayReps.lunar_long_diff = lunar_longDiffs.ToArray();
             this.OneDayReps.solar_long_diff = solar_longDiffs.ToArray();
-            var datas_c = peria.Select(t => t).ToArray();
+            var datas_c = rel_motion.Select(t => t).ToArray();
             var datas_x = offsets.ToArray();
             var main_tithi = Convert.ToInt32(Math.Floor(tithi_num));
             var navatithi_index = new int[] { -3, -2, -1, 0, 1, 2 };
@@ -1234,7 +1187,7 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, 12 * navatithi_index[i] + degrees_left)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1245,9 +1198,9 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[i + 1];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return this.OneDayReps.tithi_list = final_list;
         }
 
@@ -1260,8 +1213,6 @@ namespace TELCalender
             var moon_phase_num = Math.Ceiling(moon_phase / 6);
             var degrees_left = moon_phase_num * 6 - moon_phase;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
-            var solar_longDiffs = this.OneDayReps.solar_long_diff;
             var motion = this.OneDayReps.relative_motion.ToArray();
             var datas_c = motion;
             var datas_x = offsets.ToArray();
@@ -1271,7 +1222,7 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, 6 * navatithi_index[i] + degrees_left)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1282,9 +1233,9 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[i + 1];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             this.reset_ayanamsa_mode();
             return final_list;
         }
@@ -1302,7 +1253,6 @@ namespace TELCalender
             var long_diffs = lun_lon_day.Select(t => t > ayn ? (t - ayn) % 360 : (t + 360 - ayn) % 360).ToArray();
             this.OneDayReps.longitudes_nk = long_diffs;
             var nak_no = Convert.ToInt32(Math.Ceiling(long_diffs[0] * 27 / 360));
-            var degrees_left = (Math.Ceiling(long_diffs[0] * 27 / 360));
             var motion = this.unwrap_angles(long_diffs);
             var datas_c = motion;
             var datas_x = offsets.ToArray();
@@ -1324,13 +1274,13 @@ namespace TELCalender
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, Convert.ToDouble(i) * 360 / 27)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
-                lstBlogPosts.Add(new OneDayKalams { No = nak_num_array[(i + 1)], start = time_part[i], end = time_part[(i + 1)] });
+                rows.Add(new OneDayKalams { No = nak_num_array[(i + 1)], start = time_part[i], end = time_part[(i + 1)] });
             }
-            this.OneDayReps.nakastra_list = lstBlogPosts;
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            this.OneDayReps.nakastra_list = rows;
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return final_list;
         }
 
@@ -1390,21 +1340,18 @@ namespace TELCalender
             var sum_of_longitudes = ((this.OneDayReps.lunar_longitude_day - this.OneDayReps.ayanamasa_ut) % 360 + (this.get_solar_longitude(rise) - this.OneDayReps.ayanamasa_ut) % 360) % 360;
             var total = (sum_of_longitudes + 360) % 360;
             var yog = Math.Ceiling(total * 27 / 360);
-            var rise_state = yog * 360 / 27;
-            var degrees_left = total;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
             var lunar_longDiffs = this.OneDayReps.lunar_long_diff;
             var solar_longDiffs = this.OneDayReps.solar_long_diff.Select(t => t > 0 ? t : t + 360).ToArray();
-            var peria = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
-            var motion = peria;
-            var datas_c = peria;
+            var yoga_motion = lunar_longDiffs.Zip(solar_longDiffs, (first, second) => (first + 360) % 360 + second).Select(t => t).ToArray();
+            var datas_c = yoga_motion;
             var datas_x = offsets.ToArray();
             var navayog_index = new int[] { -4, -3, -2, -1, 0, 1, 2, 3 };
             var time_part = (from i in navayog_index
                              let nt_calcs = this.inverse_lagrange(datas_x, datas_c, (yog + i) * 360 / 27 - total)
                              let tit_time = (rise + nt_calcs - julday) * 24 + this.Time_zone
                              select tit_time).ToArray();
-            List<OneDayKalams> lstBlogPosts = new List<OneDayKalams>();
+            List<OneDayKalams> rows = new List<OneDayKalams>();
             for (int i = 0; i < time_part.Length - 1; i++)
             {
                 var row = new OneDayKalams();
@@ -1415,10 +1362,10 @@ namespace TELCalender
                 }
                 row.start = time_part[i];
                 row.end = time_part[(i + 1)];
-                lstBlogPosts.Add(row);
+                rows.Add(row);
             }
             this.reset_ayanamsa_mode();
-            var final_list = lstBlogPosts.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
+            var final_list = rows.Where(t => ((t.start >= -24) && (t.start <= 24)) || ((t.end >= 0) && (t.end <= 24))).ToList();
             return final_list;
         }
 
@@ -1516,15 +1463,14 @@ namespace TELCalender
             var rasi_num = Math.Ceiling(lunar_longitude / 30);
             var degrees_left = rasi_num * 30 - lunar_longitude;
             var offsets = new List<double> { 0.25, 0.5, 0.75, 1 };
-            var lunar_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360).ToArray();
-            this.OneDayReps.ayanmasa_long_diff = lunar_longDiffs;
-            var peria = this.OneDayReps.lunar_long_diff.Zip(lunar_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t).ToArray();
-            var motion = peria;
+            var ayanamsa_longDiffs = offsets.Select(t => (this.get_ayanmasa_ut(rise + t) - this.get_ayanmasa_ut(rise)) % 360).ToArray();
+            this.OneDayReps.ayanmasa_long_diff = ayanamsa_longDiffs;
+            var rel_motion = this.OneDayReps.lunar_long_diff.Zip(ayanamsa_longDiffs, (first, second) => first <= second ? (first + 360 - second) % 360 : (first - second) % 360).Select(t => t).ToArray();
+            var motion = rel_motion;
             var deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left);
             var ras_time_1 = (rise + deg_fr_delta_t - julday) * 24 + this.Time_zone;
             this.reset_ayanamsa_mode();
             var twd_deg_fr_delta_t = this.inverse_lagrange(offsets.ToArray(), motion, degrees_left - 30);
-            var deg_hr1 = twd_deg_fr_delta_t * 24;
             var ras_time_2 = (rise + twd_deg_fr_delta_t - julday) * 24 + this.Time_zone;
             OneDayKalams result = new OneDayKalams();
             result.No = Convert.ToInt32(rasi_num);
@@ -1560,8 +1506,7 @@ namespace TELCalender
                 masa %= 12;
             }
             this.OneDayReps.masam_number = Convert.ToInt32(masa);
-            int masa_num = Convert.ToInt32(masa);
-            return masa_num;
+            return Convert.ToInt32(masa);
         }
 
         public int get_samvatsara_test(DateTime dt_ut, double[] place)
@@ -1674,8 +1619,7 @@ namespace TELCalender
             var nakastra_list = this.OneDayReps.nakastra_list;
             var masam_number = this.OneDayReps.masam_number;
             var festivals = this.OneDayReps.festivals;
-            var first_tmp = this.get_sun_rise_test(dt_ut, place);
-            var second_tmp = this.get_sun_set_test(dt_ut, place);
+            var sun_rise_hours = this.get_sun_rise_test(dt_ut, place);
             var first_pra_kar_count = tithi_list.Where(t => t.No == 1).ToList().Count;
             var pra_ka_pra_tith_count = tithi_list.Where(t => t.No == 30).ToList().Count;
             var thrurnnal = tithi_list.Where(t => ((t.No > 9) && (t.No < 15))).ToList().Count;
@@ -1707,22 +1651,21 @@ namespace TELCalender
                 {
                     var replacted_val = new OneDayKalams();
                     replacted_val.No = festivals[key];
-                    var special = (replacted_val.No == 3) ? true : false;
                     replacted_val.start = item.start;
                     var sun_rise = DateTime.Today;
-                    sun_rise = sun_rise.AddHours(first_tmp);
-                    var sun_set = DateTime.Today;
-                    sun_set = sun_set.AddHours(item.end);
+                    sun_rise = sun_rise.AddHours(sun_rise_hours);
+                    var tith_end = DateTime.Today;
+                    tith_end = tith_end.AddHours(item.end);
                     var tith_start = DateTime.Today;
                     tith_start = tith_start.AddHours(item.start);
-                    var nul = DateTime.Today;
-                    if (sun_rise <= sun_set)
+                    var today = DateTime.Today;
+                    if (sun_rise <= tith_end)
                     {
-                        if (((sun_set - nul).TotalHours >= 24) && ((tith_start - nul).TotalHours >= 20))
+                        if (((tith_end - today).TotalHours >= 24) && ((tith_start - today).TotalHours >= 20))
                         {
                             continue;
                         }
-                        else if ((sun_set - nul).TotalHours >= 38)
+                        else if ((tith_end - today).TotalHours >= 38)
                         {
                             continue;
                         }
