@@ -276,7 +276,7 @@ namespace Lanmetix.Droid
             try
             {
                 CardValues cardValues = new CardValues();
-                cardValues.CardName = ((char)valOb.key).ToString();
+                cardValues.CardName = valOb.key.ToString();
                 string resourcestring = cardValues.CardName;
                 string lang = LibManager.Instance.language;
                 if (resourcestring == "L")
@@ -351,7 +351,7 @@ namespace Lanmetix.Droid
                     return;
                 }
                 Android.Content.Res.Resources res = View.Resources;
-                int resourceId = res.GetIdentifier(((char)valOb.key).ToString() + lang, "string", View.Context.PackageName);
+                int resourceId = res.GetIdentifier(valOb.key.ToString() + lang, "string", View.Context.PackageName);
                 cardValues.CardName = View.Resources.GetString(resourceId);
                 if (valOb.onedaykalams.Count <= 0)
                 {

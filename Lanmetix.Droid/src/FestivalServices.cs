@@ -39,7 +39,7 @@ namespace Lanmetix.Droid
 
         private void CreateFestivalChannel()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt < 26)
+            if (Android.OS.Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return;
             }
@@ -135,7 +135,7 @@ namespace Lanmetix.Droid
             onedaykalamjson = "";
             foreach (var olddktbykydtob1 in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
             {
-                if ((char)olddktbykydtob1.key == 'F')
+                if (olddktbykydtob1.key == 'F')
                 {
                     if ((olddktbykydtob1.onedaykalams == null) || (olddktbykydtob1.onedaykalams.Count == 0))
                     {

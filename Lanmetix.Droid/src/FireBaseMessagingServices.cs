@@ -30,7 +30,7 @@ namespace Lanmetix.Droid
 
             notificationManager = (Android.App.NotificationManager)GetSystemService(Android.Content.Context.NotificationService);
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O)
             {
                 NotificationChannel notificationChannel = new NotificationChannel("1001", "NOTIFICATION_CHANNEL_NAME", Android.App.NotificationImportance.High);
                 notificationChannel.EnableLights(true);

@@ -123,7 +123,7 @@ namespace Lanmetix.Droid
                     var bitmap = Android.Graphics.BitmapFactory.DecodeStream(fs, null, options);
                     bitmap = Bitmap.CreateScaledBitmap(bitmap, 200, 200, false);
                     bitmap = RotateBitmap(bitmap, ang);
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     profile.SetImageBitmap(bitmap);
                     Bitmap roundedbitmap = CreateRoundedBitmap(bitmap, 10);
                     imgProfilePic.SetImageBitmap(roundedbitmap);
@@ -341,7 +341,7 @@ namespace Lanmetix.Droid
                     var bitmap1 = BitmapFactory.DecodeFile(camera_file, options);
                     bitmap1 = Bitmap.CreateScaledBitmap(bitmap1, 200, 200, false);
                     bitmap1 = RotateBitmap(bitmap1, ang);
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     profile.SetImageBitmap(bitmap1);
                     Bitmap roundedbitmap = CreateRoundedBitmap(bitmap1, 10);
                     imgProfilePic.SetImageBitmap(roundedbitmap);
@@ -355,7 +355,7 @@ namespace Lanmetix.Droid
                     string realpath = getRealPathFromURI(uriimage);
                     image_path = Android.Net.Uri.FromFile(new File(realpath)).ToString();
                     profile.SetImageURI(Android.Net.Uri.Parse(image_path));
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     imgProfilePic.SetImageURI(Android.Net.Uri.Parse(image_path));
                     Bitmap bitmap = ((BitmapDrawable)imgProfilePic.Drawable).Bitmap;
                     bitmap = Bitmap.CreateScaledBitmap(bitmap, 200, 200, false);
@@ -499,7 +499,7 @@ namespace Lanmetix.Droid
             String capturedImageFilePath = null;
             String[] params1 = null;
             String selector = "_id =? ";
-            using (var cursor = ((Activity)Activity).ManagedQuery(MediaStore.Images.Media.ExternalContentUri,
+            using (var cursor = Activity.ManagedQuery(MediaStore.Images.Media.ExternalContentUri,
                     params1, selector, new string[] { imgcode }, null))
             {
                 if (cursor == null)
@@ -549,7 +549,7 @@ namespace Lanmetix.Droid
                 preferences.SavePhone(ephone.Text);
                 profsave.Image = this.image_path;
 
-                var name = ((Activity)Activity).FindViewById<TextView>(Resource.Id.nametxt1);
+                var name = Activity.FindViewById<TextView>(Resource.Id.nametxt1);
                 name.Text = ename.Text;
 
                 if (profsave.MobileNum != "")
@@ -660,7 +660,7 @@ namespace Lanmetix.Droid
             try
             {
 
-                Android.Net.ConnectivityManager cm = (Android.Net.ConnectivityManager)((Activity)Activity).GetSystemService(Context.ConnectivityService);
+                Android.Net.ConnectivityManager cm = (Android.Net.ConnectivityManager)Activity.GetSystemService(Context.ConnectivityService);
                 Android.Net.NetworkInfo netInfo = cm.ActiveNetworkInfo;
                 if (netInfo == null)
                     isOnline = false;

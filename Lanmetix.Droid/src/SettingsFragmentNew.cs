@@ -182,7 +182,7 @@ namespace Lanmetix.Droid
 
             selectionlocspi.ItemSelected += Selectionlocspi_ItemSelected;
             spinner_lang = view.FindViewById<Spinner>(Resource.Id.spinner_lang);
-            if ((int)Build.VERSION.SdkInt == (int)BuildVersionCodes.Kitkat)
+            if (Build.VERSION.SdkInt == BuildVersionCodes.Kitkat)
             {
                 spinner_lang.SetSelection(1);
                 spinner_lang.Enabled = false;
@@ -481,7 +481,7 @@ namespace Lanmetix.Droid
         void InitiateLocatonFetch()
         {
 
-            if (ContextCompat.CheckSelfPermission(ctx, Android.Manifest.Permission.AccessCoarseLocation) != (int)Android.Content.PM.Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(ctx, Android.Manifest.Permission.AccessCoarseLocation) != Android.Content.PM.Permission.Granted)
             {
 
                 Log.Debug("LocationClient", "Last location printed");
