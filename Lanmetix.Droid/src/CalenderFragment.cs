@@ -109,8 +109,7 @@ namespace Lanmetix.Droid
             {
                 Intent mainactivity = new Intent(ctx, typeof(MainDrawerActivity));
 
-                string seldate="";
-                seldate = new SimpleDateFormat("yyyy-MM-dd").Format(date);
+                string seldate = new SimpleDateFormat("yyyy-MM-dd").Format(date);
                 mainactivity.PutExtra("seldate", seldate);
                 ctx.StartActivity(mainactivity);
             }

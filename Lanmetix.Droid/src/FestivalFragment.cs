@@ -146,7 +146,6 @@ namespace Lanmetix.Droid
             }
 
             var adapter = new FestivalViewAdapater(cardValues);
-             var mLayoutManager = new Android.Support.V7.Widget.LinearLayoutManager(Activity.ApplicationContext);
              recyclerView.SetLayoutManager(new StaggeredGridLayoutManager(2, StaggeredGridLayoutManager.Vertical));
             recyclerView.SetAdapter(adapter);
             adapter.NotifyDataSetChanged();

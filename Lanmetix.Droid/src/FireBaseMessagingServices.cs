@@ -11,9 +11,7 @@ namespace Lanmetix.Droid
 
         public override void OnMessageReceived(RemoteMessage message)
         {
-            var remoyeMessage = message.Data["text"];
-
-            SendNotification(remoyeMessage);
+            SendNotification(message.Data["text"]);
         }
 
         private void SendNotification(string text)

@@ -114,9 +114,7 @@ namespace Lanmetix.Droid
                 image_path_before = this.image_path;
                 try
                 {
-                    var path = string.Empty;
-
-                    path = Android.Net.Uri.Parse(list1[0].Image).Path;
+                    var path = Android.Net.Uri.Parse(list1[0].Image).Path;
                     using System.IO.FileStream fs = System.IO.File.OpenRead(path);
                     int ang = GetRotationAngle(path);
                     Android.Graphics.BitmapFactory.Options options = new Android.Graphics.BitmapFactory.Options();
@@ -335,8 +333,7 @@ namespace Lanmetix.Droid
             {
                 if (requestCode == 1 && resultCode == (int)Android.App.Result.Ok)
                 {
-                    int ang;
-                    ang = GetRotationAngle(camera_file);
+                    int ang = GetRotationAngle(camera_file);
                     BitmapFactory.Options options = new BitmapFactory.Options();
                     var bitmap1 = BitmapFactory.DecodeFile(camera_file, options);
                     bitmap1 = Bitmap.CreateScaledBitmap(bitmap1, 200, 200, false);
