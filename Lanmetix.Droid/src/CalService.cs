@@ -108,7 +108,7 @@ namespace Lanmetix.Droid
                 {
 
                     DateTime sdt = st.AddDays(i);
-                    if (CheckRecordExists(sdt))
+                    if (IsRecordMissing(sdt))
                     {
                         SaveDay(sdt);
                     }
@@ -116,7 +116,7 @@ namespace Lanmetix.Droid
                 for (int i = 1; i < ONE_MONTH; i++)
                 {
                     DateTime sdt = st.AddDays(-i);
-                    if (CheckRecordExists(sdt))
+                    if (IsRecordMissing(sdt))
                     {
                         SaveDay(sdt);
                     }
@@ -125,7 +125,7 @@ namespace Lanmetix.Droid
             })).Start();
         }
 
-        private bool CheckRecordExists(DateTime i_date)
+        private bool IsRecordMissing(DateTime i_date)
         {
             CalDay mycd = CalDBObj.GetItemByDate(i_date, new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date), userSettings.Latitude, userSettings.Longitude);
             if (mycd == null)

@@ -110,7 +110,7 @@ namespace Lanmetix.Droid
                 for (int i = 0; i < FestivalServices.THREE_MONTH; i++)
                 {
                     DateTime i_date1 = dtt.AddDays(i);
-                    if (CheckRecordExists(i_date1) == true)
+                    if (IsRecordMissing(i_date1) == true)
                     {
                         SaveDay(i_date1);
                     }
@@ -153,7 +153,7 @@ namespace Lanmetix.Droid
 
         }
 
-        private bool CheckRecordExists(DateTime i_date)
+        private bool IsRecordMissing(DateTime i_date)
         {
             try
             {

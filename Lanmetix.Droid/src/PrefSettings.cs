@@ -55,9 +55,9 @@ namespace Lanmetix.Droid
         }
  
 
-        public void SaveUsername(string token)
+        public void SaveUsername(string username)
         {
-            prefEditor.PutString(USERNAME, token);
+            prefEditor.PutString(USERNAME, username);
             prefEditor.Commit();
         }
         public string GetUsername()

@@ -189,7 +189,7 @@ namespace Lanmetix.Droid
                 return false;
             }
         }
-        public bool EmailandPasswordValidation(string email, string Password)
+        public bool EmailandPasswordValidation(string email, string phone)
         {
             bool answer = false;
 
@@ -205,10 +205,10 @@ namespace Lanmetix.Droid
                     return false;
                 }
             }
-            else if (Password != "")
+            else if (phone != "")
             {
                 //Value must be at least 10 characters long
-                if (Password.Length >= 10)
+                if (phone.Length >= 10)
                 {
                     answer = true;
                 }

@@ -70,7 +70,7 @@ namespace Lanmetix.Droid
         View view;
         Context ctx;
         GoogleApiClient mGoogleApiClient;
-        static LatLngBounds EARTH = new LatLngBounds(
+        static LatLngBounds BOUNDS_USA = new LatLngBounds(
                         new LatLng(28.7, -127.5), new LatLng(48.85, -55.9));
         PlacesAutocompleteAdapter autocmpltadapter;
         AutoCompleteTextView autocomplete;
@@ -126,7 +126,7 @@ namespace Lanmetix.Droid
                     .Builder().SetTypeFilter(AutocompleteFilter.TypeFilterCities)
                     .Build();
             autocmpltadapter = new PlacesAutocompleteAdapter(ctx, mGoogleApiClient,
-                                                                EARTH, null);
+                                                                BOUNDS_USA, null);
 
             autocomplete = view.FindViewById<AutoCompleteTextView>(Resource.Id.actSettLocAutoComplete);
             switch_location_text = view.FindViewById<EditText>(Resource.Id.isLocManText);
@@ -219,7 +219,7 @@ namespace Lanmetix.Droid
 
         private void Btn_save_Click(object sender, EventArgs e)
         {
-            bool checkLetters = false;
+            bool firstTime = false;
 
 
             if (autocomplete.Text=="" && isManLocation.Checked == false)
@@ -258,7 +258,7 @@ namespace Lanmetix.Droid
 
             if(us.TzName==null)
             {
-                checkLetters = true;
+                firstTime = true;
             }
             us.FilePath = basePath;
             us.LangIndex = preferences.GetLanguage();
@@ -272,7 +272,7 @@ namespace Lanmetix.Droid
 
             usettings.SaveItem(us);
 
-            if(checkLetters || LibManager.Instance.CheckIfHomeSettingsChanged(usold,us))
+            if(firstTime || LibManager.Instance.CheckIfHomeSettingsChanged(usold,us))
             {
                 StartCacheService();
             }

@@ -62,7 +62,7 @@ namespace Lanmetix.Droid.IntroWidget
 
                 UserSettingDatabase userSettingDB = LibManager.Instance.GetUSDB();
                 UserSettings userSetting = CheckIfRecordPresnt(userSettingDB);
-                UserSettings NewuserSetting = CheckIfRecordPresnt(userSettingDB);
+                UserSettings oldUserSetting = CheckIfRecordPresnt(userSettingDB);
 
                 if (userSetting.TimeZone == 0.0)
                 {
@@ -83,7 +83,7 @@ namespace Lanmetix.Droid.IntroWidget
 
                 userSettingDB.SaveItem(userSetting);
 
-                if (bFirstTime || LibManager.Instance.CheckIfHomeSettingsChanged(NewuserSetting, userSetting))
+                if (bFirstTime || LibManager.Instance.CheckIfHomeSettingsChanged(oldUserSetting, userSetting))
                 {
                     StartCacheService(); //delete previous subpachar and start service
                 }
