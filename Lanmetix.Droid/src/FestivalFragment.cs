@@ -122,21 +122,21 @@ namespace Lanmetix.Droid
             userSettings = CheckIfRecordPresnt(userSettingsDB);
 
             DateTime olddt = new DateTime(today.Year, today.Month, today.Day);
-            List<FestivalDay> st = CalDBObj.GetFestivalByTime(olddt, olddt.AddDays(180), new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, olddt), userSettings.Latitude, userSettings.Longitude).ToList();
+            List<FestivalDay> festivalDays = CalDBObj.GetFestivalByTime(olddt, olddt.AddDays(180), new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, olddt), userSettings.Latitude, userSettings.Longitude).ToList();
             
             List<FestivalCardValues> cardValues = new List<FestivalCardValues>();
 
-            foreach (var valOb1 in st)
+            foreach (var festivalDay in festivalDays)
             {
-                OneDayKalamsByKey oneDayKalamsByKeyob = JsonConvert.DeserializeObject<OneDayKalamsByKey>(valOb1.FestivalJson);
+                OneDayKalamsByKey oneDayKalamsByKeyob = JsonConvert.DeserializeObject<OneDayKalamsByKey>(festivalDay.FestivalJson);
                 if(oneDayKalamsByKeyob != null) { 
                 foreach (var jsonkal_ob in oneDayKalamsByKeyob.onedaykalams)
                     {
                         int resourceId = this.Resources.GetIdentifier("F"+jsonkal_ob.No.ToString()+this.lang, "string", view.Context.PackageName);
                         string resourceStr = view.Resources.GetString(resourceId);
                         FestivalCardValues fescardvalue = new FestivalCardValues();
-                        DateTime dtt = DateTime.Parse(valOb1.Day);
-                        fescardvalue.CardName = valOb1.Day.ToString();
+                        DateTime dtt = DateTime.Parse(festivalDay.Day);
+                        fescardvalue.CardName = festivalDay.Day.ToString();
                         fescardvalue.FestName = resourceStr;
                         fescardvalue.FestStart = dtt.AddHours(jsonkal_ob.start).ToString("dd MMM hh:mm tt");
                         fescardvalue.FestEnd = dtt.AddHours(jsonkal_ob.end).ToString("dd MMM hh:mm tt");

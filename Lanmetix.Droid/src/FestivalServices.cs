@@ -123,33 +123,33 @@ namespace Lanmetix.Droid
         {
             CalObj = new TELCalender.Calinterface(new double[] { userSettings.Longitude, userSettings.Latitude, 0 }, new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1), userSettings.FilePath);
             string onedaykalamjson = CalObj.get_one_day_cal_json(i_date1);
-            FestivalDay caldayob = new FestivalDay();
+            FestivalDay festivalDay = new FestivalDay();
 
-            caldayob.Day = i_date1.ToString("yyyy-MM-dd");
-            caldayob.Lat = userSettings.Latitude;
-            caldayob.Lng = userSettings.Longitude;
-            caldayob.Timezone = new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1);
-            caldayob.CreatedDate = DateTime.Now.Date;
-            caldayob.ModifiedDate = DateTime.Now.Date;
+            festivalDay.Day = i_date1.ToString("yyyy-MM-dd");
+            festivalDay.Lat = userSettings.Latitude;
+            festivalDay.Lng = userSettings.Longitude;
+            festivalDay.Timezone = new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1);
+            festivalDay.CreatedDate = DateTime.Now.Date;
+            festivalDay.ModifiedDate = DateTime.Now.Date;
             OneDayKalamTotalJson onedaykalamtotalob = JsonConvert.DeserializeObject<OneDayKalamTotalJson>(onedaykalamjson);
             onedaykalamjson = "";
-            foreach (var olddktbykydtob1 in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
+            foreach (var kalamsByKey in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
             {
-                if (olddktbykydtob1.key == 'F')
+                if (kalamsByKey.key == 'F')
                 {
-                    if ((olddktbykydtob1.onedaykalams == null) || (olddktbykydtob1.onedaykalams.Count == 0))
+                    if ((kalamsByKey.onedaykalams == null) || (kalamsByKey.onedaykalams.Count == 0))
                     {
                         onedaykalamjson = "";
                     }
                     else
                     {
-                        onedaykalamjson = JsonConvert.SerializeObject(olddktbykydtob1);
+                        onedaykalamjson = JsonConvert.SerializeObject(kalamsByKey);
                     }
 
                 }
             }
-            caldayob.FestivalJson = onedaykalamjson;
-            CalDBObj.SaveItem(caldayob);
+            festivalDay.FestivalJson = onedaykalamjson;
+            CalDBObj.SaveItem(festivalDay);
 
         }
 

@@ -100,21 +100,21 @@ namespace Lanmetix.Droid
             ephone.Text = preferences.GetPhone();
             eemail.Text = preferences.GetEmail();
 
-            List<ProfClass> list1 = checkProfileDataDb();
+            List<ProfClass> profiles = checkProfileDataDb();
 
-            if (list1.Count > 0)
+            if (profiles.Count > 0)
             {
                 updateflag = true;
-                edate.Text = list1[0].Date;
-                eemail.Text = list1[0].Email;
-                etime.Text = list1[0].Time;
-                ename.Text = list1[0].Name;
-                this.image_path = list1[0].Image;
-                ServerId = list1[0].ServerId;
+                edate.Text = profiles[0].Date;
+                eemail.Text = profiles[0].Email;
+                etime.Text = profiles[0].Time;
+                ename.Text = profiles[0].Name;
+                this.image_path = profiles[0].Image;
+                ServerId = profiles[0].ServerId;
                 image_path_before = this.image_path;
                 try
                 {
-                    var path = Android.Net.Uri.Parse(list1[0].Image).Path;
+                    var path = Android.Net.Uri.Parse(profiles[0].Image).Path;
                     using System.IO.FileStream fs = System.IO.File.OpenRead(path);
                     int ang = GetRotationAngle(path);
                     Android.Graphics.BitmapFactory.Options options = new Android.Graphics.BitmapFactory.Options();

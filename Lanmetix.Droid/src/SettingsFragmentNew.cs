@@ -60,7 +60,7 @@ namespace Lanmetix.Droid
         double timezone;
         bool flag_defaults = false;
         Button btn_save;
-        int check = 0;
+        int locSelectionCount = 0;
         double latitudeHome;
         double longitudeHome;
         double timezoneHome;
@@ -209,8 +209,8 @@ namespace Lanmetix.Droid
         private void Selectionlocspi_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
             loc_index = e.Position;
-            check++;
-            if (check > 1)
+            locSelectionCount++;
+            if (locSelectionCount > 1)
             {
                 autocomplete.Text = "";
                 isManLocation.Checked = false;
@@ -425,7 +425,7 @@ namespace Lanmetix.Droid
             PrefSettings preferences = new PrefSettings(Application.Context);
             preferences.SaveIsHome(false);
             string key = Resources.GetString(Resource.String.GoogleTimezoneAPIKey);
-            TZInfo myDeserializedClass = null;
+            TZInfo tzInfo = null;
             HttpClient httpClient = new HttpClient();
             DateTime epochStart = new DateTime(1970, 1, 1);
             TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
@@ -435,12 +435,12 @@ namespace Lanmetix.Droid
             if (response.IsSuccessStatusCode)
             {
 
-                myDeserializedClass = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
+                tzInfo = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
 
                 latitudeHome = place.LatLng.Latitude;
                 longitudeHome = place.LatLng.Longitude;
-                timezoneHome = (myDeserializedClass.rawOffset + myDeserializedClass.dstOffset) / 3600.0;
-                timezonenameHome = myDeserializedClass.timeZoneId;
+                timezoneHome = (tzInfo.rawOffset + tzInfo.dstOffset) / 3600.0;
+                timezonenameHome = tzInfo.timeZoneId;
                 locationnameHome = place.AddressFormatted.ToString();
                 flagHome = 1;
                 isManLocation.Checked = false;
@@ -663,7 +663,7 @@ namespace Lanmetix.Droid
             try
             {
                 string key = Resources.GetString(Resource.String.GoogleTimezoneAPIKey);
-                TZInfo myDeserializedClass = null;
+                TZInfo tzInfo = null;
                 HttpClient httpClient = new HttpClient();
                 DateTime epochStart = new DateTime(1970, 1, 1);
                 TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
@@ -673,12 +673,12 @@ namespace Lanmetix.Droid
                 if (response.IsSuccessStatusCode)
                 {
 
-                    myDeserializedClass = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
+                    tzInfo = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
 
                     latitude = lat;
                     longitude = lng;
-                    timezone = myDeserializedClass.rawOffset + myDeserializedClass.dstOffset;
-                    timezonename = myDeserializedClass.timeZoneId;
+                    timezone = tzInfo.rawOffset + tzInfo.dstOffset;
+                    timezonename = tzInfo.timeZoneId;
 
                     latitudeHome = lat;
                     longitudeHome = lng;

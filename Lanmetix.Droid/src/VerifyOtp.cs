@@ -15,7 +15,7 @@ namespace Lanmetix.Droid
         ProgressBar progressBar;
         Button verifyOtp;
 
-        int finalValue;
+        int otp;
 
         string Username;
 
@@ -49,7 +49,7 @@ namespace Lanmetix.Droid
             PrefSettings pfs = new PrefSettings(Android.App.Application.Context);
             string username = pfs.GetUsername();
             model.emailOrPhoneNumber = username;
-            model.verifyOtp = finalValue;
+            model.verifyOtp = otp;
 
 
 
@@ -67,8 +67,8 @@ namespace Lanmetix.Droid
         {
 
             string credential = _credential.Text.ToString();
-            finalValue = Java.Lang.Integer.ParseInt(credential);
-            model.verifyOtp = finalValue;
+            otp = Java.Lang.Integer.ParseInt(credential);
+            model.verifyOtp = otp;
 
 
             progressBar.Visibility = ViewStates.Visible;

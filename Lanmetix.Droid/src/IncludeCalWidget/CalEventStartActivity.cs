@@ -60,11 +60,11 @@ namespace Lanmetix.Droid.IncludeCalWidget
                     SupportActionBar.SetBackgroundDrawable(GetDrawable(Resource.Drawable.CalHeaderColor));
                 }
 
-                var okk = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbarr);
-                okk.Title = GetString(Resource.String.Calsync);
-                okk.InflateMenu(Resource.Menu.main);
+                var toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbarr);
+                toolbar.Title = GetString(Resource.String.Calsync);
+                toolbar.InflateMenu(Resource.Menu.main);
 
-                okk.MenuItemClick += delegate (object sender, Android.Support.V7.Widget.Toolbar.MenuItemClickEventArgs e) {
+                toolbar.MenuItemClick += delegate (object sender, Android.Support.V7.Widget.Toolbar.MenuItemClickEventArgs e) {
                     if (e.Item.TitleFormatted.ToString() == "Previous")
                     {
                         this.OnBackPressed();
@@ -344,8 +344,8 @@ namespace Lanmetix.Droid.IncludeCalWidget
         {
             var item = items[position];
 
-            var mreHolder = viewHolder as CategoriesRecyclerHolder;
-            mreHolder.categoryName.Text = items[position];
+            var holder = viewHolder as CategoriesRecyclerHolder;
+            holder.categoryName.Text = items[position];
         }
 
         public override int ItemCount
