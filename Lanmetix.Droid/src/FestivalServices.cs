@@ -39,7 +39,7 @@ namespace Lanmetix.Droid
 
         private void CreateFestivalChannel()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt < 26)
+            if (Android.OS.Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return;
             }
@@ -110,7 +110,7 @@ namespace Lanmetix.Droid
                 for (int i = 0; i < FestivalServices.THREE_MONTH; i++)
                 {
                     DateTime i_date1 = dtt.AddDays(i);
-                    if (CheckRecordExists(i_date1) == true)
+                    if (IsRecordMissing(i_date1) == true)
                     {
                         SaveDay(i_date1);
                     }
@@ -123,37 +123,37 @@ namespace Lanmetix.Droid
         {
             CalObj = new TELCalender.Calinterface(new double[] { userSettings.Longitude, userSettings.Latitude, 0 }, new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1), userSettings.FilePath);
             string onedaykalamjson = CalObj.get_one_day_cal_json(i_date1);
-            FestivalDay caldayob = new FestivalDay();
+            FestivalDay festivalDay = new FestivalDay();
 
-            caldayob.Day = i_date1.ToString("yyyy-MM-dd");
-            caldayob.Lat = userSettings.Latitude;
-            caldayob.Lng = userSettings.Longitude;
-            caldayob.Timezone = new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1);
-            caldayob.CreatedDate = DateTime.Now.Date;
-            caldayob.ModifiedDate = DateTime.Now.Date;
+            festivalDay.Day = i_date1.ToString("yyyy-MM-dd");
+            festivalDay.Lat = userSettings.Latitude;
+            festivalDay.Lng = userSettings.Longitude;
+            festivalDay.Timezone = new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, i_date1);
+            festivalDay.CreatedDate = DateTime.Now.Date;
+            festivalDay.ModifiedDate = DateTime.Now.Date;
             OneDayKalamTotalJson onedaykalamtotalob = JsonConvert.DeserializeObject<OneDayKalamTotalJson>(onedaykalamjson);
             onedaykalamjson = "";
-            foreach (var olddktbykydtob1 in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
+            foreach (var kalamsByKey in onedaykalamtotalob.ListOfOneDayKalamKeyOb)
             {
-                if ((char)olddktbykydtob1.key == 'F')
+                if (kalamsByKey.key == 'F')
                 {
-                    if ((olddktbykydtob1.onedaykalams == null) || (olddktbykydtob1.onedaykalams.Count == 0))
+                    if ((kalamsByKey.onedaykalams == null) || (kalamsByKey.onedaykalams.Count == 0))
                     {
                         onedaykalamjson = "";
                     }
                     else
                     {
-                        onedaykalamjson = JsonConvert.SerializeObject(olddktbykydtob1);
+                        onedaykalamjson = JsonConvert.SerializeObject(kalamsByKey);
                     }
 
                 }
             }
-            caldayob.FestivalJson = onedaykalamjson;
-            CalDBObj.SaveItem(caldayob);
+            festivalDay.FestivalJson = onedaykalamjson;
+            CalDBObj.SaveItem(festivalDay);
 
         }
 
-        private bool CheckRecordExists(DateTime i_date)
+        private bool IsRecordMissing(DateTime i_date)
         {
             try
             {

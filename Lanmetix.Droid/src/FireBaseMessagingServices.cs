@@ -11,9 +11,7 @@ namespace Lanmetix.Droid
 
         public override void OnMessageReceived(RemoteMessage message)
         {
-            var remoyeMessage = message.Data["text"];
-
-            SendNotification(remoyeMessage);
+            SendNotification(message.Data["text"]);
         }
 
         private void SendNotification(string text)
@@ -30,7 +28,7 @@ namespace Lanmetix.Droid
 
             notificationManager = (Android.App.NotificationManager)GetSystemService(Android.Content.Context.NotificationService);
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O)
             {
                 NotificationChannel notificationChannel = new NotificationChannel("1001", "NOTIFICATION_CHANNEL_NAME", Android.App.NotificationImportance.High);
                 notificationChannel.EnableLights(true);

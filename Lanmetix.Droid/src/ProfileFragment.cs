@@ -100,30 +100,28 @@ namespace Lanmetix.Droid
             ephone.Text = preferences.GetPhone();
             eemail.Text = preferences.GetEmail();
 
-            List<ProfClass> list1 = checkProfileDataDb();
+            List<ProfClass> profiles = checkProfileDataDb();
 
-            if (list1.Count > 0)
+            if (profiles.Count > 0)
             {
                 updateflag = true;
-                edate.Text = list1[0].Date;
-                eemail.Text = list1[0].Email;
-                etime.Text = list1[0].Time;
-                ename.Text = list1[0].Name;
-                this.image_path = list1[0].Image;
-                ServerId = list1[0].ServerId;
+                edate.Text = profiles[0].Date;
+                eemail.Text = profiles[0].Email;
+                etime.Text = profiles[0].Time;
+                ename.Text = profiles[0].Name;
+                this.image_path = profiles[0].Image;
+                ServerId = profiles[0].ServerId;
                 image_path_before = this.image_path;
                 try
                 {
-                    var path = string.Empty;
-
-                    path = Android.Net.Uri.Parse(list1[0].Image).Path;
+                    var path = Android.Net.Uri.Parse(profiles[0].Image).Path;
                     using System.IO.FileStream fs = System.IO.File.OpenRead(path);
                     int ang = GetRotationAngle(path);
                     Android.Graphics.BitmapFactory.Options options = new Android.Graphics.BitmapFactory.Options();
                     var bitmap = Android.Graphics.BitmapFactory.DecodeStream(fs, null, options);
                     bitmap = Bitmap.CreateScaledBitmap(bitmap, 200, 200, false);
                     bitmap = RotateBitmap(bitmap, ang);
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     profile.SetImageBitmap(bitmap);
                     Bitmap roundedbitmap = CreateRoundedBitmap(bitmap, 10);
                     imgProfilePic.SetImageBitmap(roundedbitmap);
@@ -335,13 +333,12 @@ namespace Lanmetix.Droid
             {
                 if (requestCode == 1 && resultCode == (int)Android.App.Result.Ok)
                 {
-                    int ang;
-                    ang = GetRotationAngle(camera_file);
+                    int ang = GetRotationAngle(camera_file);
                     BitmapFactory.Options options = new BitmapFactory.Options();
                     var bitmap1 = BitmapFactory.DecodeFile(camera_file, options);
                     bitmap1 = Bitmap.CreateScaledBitmap(bitmap1, 200, 200, false);
                     bitmap1 = RotateBitmap(bitmap1, ang);
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     profile.SetImageBitmap(bitmap1);
                     Bitmap roundedbitmap = CreateRoundedBitmap(bitmap1, 10);
                     imgProfilePic.SetImageBitmap(roundedbitmap);
@@ -355,7 +352,7 @@ namespace Lanmetix.Droid
                     string realpath = getRealPathFromURI(uriimage);
                     image_path = Android.Net.Uri.FromFile(new File(realpath)).ToString();
                     profile.SetImageURI(Android.Net.Uri.Parse(image_path));
-                    var imgProfilePic = ((Activity)Activity).FindViewById<ImageView>(Resource.Id.imgProfilePic);
+                    var imgProfilePic = Activity.FindViewById<ImageView>(Resource.Id.imgProfilePic);
                     imgProfilePic.SetImageURI(Android.Net.Uri.Parse(image_path));
                     Bitmap bitmap = ((BitmapDrawable)imgProfilePic.Drawable).Bitmap;
                     bitmap = Bitmap.CreateScaledBitmap(bitmap, 200, 200, false);
@@ -499,7 +496,7 @@ namespace Lanmetix.Droid
             String capturedImageFilePath = null;
             String[] params1 = null;
             String selector = "_id =? ";
-            using (var cursor = ((Activity)Activity).ManagedQuery(MediaStore.Images.Media.ExternalContentUri,
+            using (var cursor = Activity.ManagedQuery(MediaStore.Images.Media.ExternalContentUri,
                     params1, selector, new string[] { imgcode }, null))
             {
                 if (cursor == null)
@@ -549,7 +546,7 @@ namespace Lanmetix.Droid
                 preferences.SavePhone(ephone.Text);
                 profsave.Image = this.image_path;
 
-                var name = ((Activity)Activity).FindViewById<TextView>(Resource.Id.nametxt1);
+                var name = Activity.FindViewById<TextView>(Resource.Id.nametxt1);
                 name.Text = ename.Text;
 
                 if (profsave.MobileNum != "")
@@ -660,7 +657,7 @@ namespace Lanmetix.Droid
             try
             {
 
-                Android.Net.ConnectivityManager cm = (Android.Net.ConnectivityManager)((Activity)Activity).GetSystemService(Context.ConnectivityService);
+                Android.Net.ConnectivityManager cm = (Android.Net.ConnectivityManager)Activity.GetSystemService(Context.ConnectivityService);
                 Android.Net.NetworkInfo netInfo = cm.ActiveNetworkInfo;
                 if (netInfo == null)
                     isOnline = false;

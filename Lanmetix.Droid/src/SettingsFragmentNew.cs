@@ -60,7 +60,7 @@ namespace Lanmetix.Droid
         double timezone;
         bool flag_defaults = false;
         Button btn_save;
-        int check = 0;
+        int locSelectionCount = 0;
         double latitudeHome;
         double longitudeHome;
         double timezoneHome;
@@ -70,7 +70,7 @@ namespace Lanmetix.Droid
         View view;
         Context ctx;
         GoogleApiClient mGoogleApiClient;
-        static LatLngBounds EARTH = new LatLngBounds(
+        static LatLngBounds BOUNDS_USA = new LatLngBounds(
                         new LatLng(28.7, -127.5), new LatLng(48.85, -55.9));
         PlacesAutocompleteAdapter autocmpltadapter;
         AutoCompleteTextView autocomplete;
@@ -126,7 +126,7 @@ namespace Lanmetix.Droid
                     .Builder().SetTypeFilter(AutocompleteFilter.TypeFilterCities)
                     .Build();
             autocmpltadapter = new PlacesAutocompleteAdapter(ctx, mGoogleApiClient,
-                                                                EARTH, null);
+                                                                BOUNDS_USA, null);
 
             autocomplete = view.FindViewById<AutoCompleteTextView>(Resource.Id.actSettLocAutoComplete);
             switch_location_text = view.FindViewById<EditText>(Resource.Id.isLocManText);
@@ -182,7 +182,7 @@ namespace Lanmetix.Droid
 
             selectionlocspi.ItemSelected += Selectionlocspi_ItemSelected;
             spinner_lang = view.FindViewById<Spinner>(Resource.Id.spinner_lang);
-            if ((int)Build.VERSION.SdkInt == (int)BuildVersionCodes.Kitkat)
+            if (Build.VERSION.SdkInt == BuildVersionCodes.Kitkat)
             {
                 spinner_lang.SetSelection(1);
                 spinner_lang.Enabled = false;
@@ -209,8 +209,8 @@ namespace Lanmetix.Droid
         private void Selectionlocspi_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
             loc_index = e.Position;
-            check++;
-            if (check > 1)
+            locSelectionCount++;
+            if (locSelectionCount > 1)
             {
                 autocomplete.Text = "";
                 isManLocation.Checked = false;
@@ -219,7 +219,7 @@ namespace Lanmetix.Droid
 
         private void Btn_save_Click(object sender, EventArgs e)
         {
-            bool checkLetters = false;
+            bool firstTime = false;
 
 
             if (autocomplete.Text=="" && isManLocation.Checked == false)
@@ -258,7 +258,7 @@ namespace Lanmetix.Droid
 
             if(us.TzName==null)
             {
-                checkLetters = true;
+                firstTime = true;
             }
             us.FilePath = basePath;
             us.LangIndex = preferences.GetLanguage();
@@ -272,7 +272,7 @@ namespace Lanmetix.Droid
 
             usettings.SaveItem(us);
 
-            if(checkLetters || LibManager.Instance.CheckIfHomeSettingsChanged(usold,us))
+            if(firstTime || LibManager.Instance.CheckIfHomeSettingsChanged(usold,us))
             {
                 StartCacheService();
             }
@@ -425,7 +425,7 @@ namespace Lanmetix.Droid
             PrefSettings preferences = new PrefSettings(Application.Context);
             preferences.SaveIsHome(false);
             string key = Resources.GetString(Resource.String.GoogleTimezoneAPIKey);
-            TZInfo myDeserializedClass = null;
+            TZInfo tzInfo = null;
             HttpClient httpClient = new HttpClient();
             DateTime epochStart = new DateTime(1970, 1, 1);
             TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
@@ -435,12 +435,12 @@ namespace Lanmetix.Droid
             if (response.IsSuccessStatusCode)
             {
 
-                myDeserializedClass = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
+                tzInfo = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
 
                 latitudeHome = place.LatLng.Latitude;
                 longitudeHome = place.LatLng.Longitude;
-                timezoneHome = (myDeserializedClass.rawOffset + myDeserializedClass.dstOffset) / 3600.0;
-                timezonenameHome = myDeserializedClass.timeZoneId;
+                timezoneHome = (tzInfo.rawOffset + tzInfo.dstOffset) / 3600.0;
+                timezonenameHome = tzInfo.timeZoneId;
                 locationnameHome = place.AddressFormatted.ToString();
                 flagHome = 1;
                 isManLocation.Checked = false;
@@ -481,7 +481,7 @@ namespace Lanmetix.Droid
         void InitiateLocatonFetch()
         {
 
-            if (ContextCompat.CheckSelfPermission(ctx, Android.Manifest.Permission.AccessCoarseLocation) != (int)Android.Content.PM.Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(ctx, Android.Manifest.Permission.AccessCoarseLocation) != Android.Content.PM.Permission.Granted)
             {
 
                 Log.Debug("LocationClient", "Last location printed");
@@ -663,7 +663,7 @@ namespace Lanmetix.Droid
             try
             {
                 string key = Resources.GetString(Resource.String.GoogleTimezoneAPIKey);
-                TZInfo myDeserializedClass = null;
+                TZInfo tzInfo = null;
                 HttpClient httpClient = new HttpClient();
                 DateTime epochStart = new DateTime(1970, 1, 1);
                 TimeSpan currentEpochTime = DateTime.UtcNow - epochStart;
@@ -673,12 +673,12 @@ namespace Lanmetix.Droid
                 if (response.IsSuccessStatusCode)
                 {
 
-                    myDeserializedClass = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
+                    tzInfo = JsonConvert.DeserializeObject<TZInfo>(await response.Content.ReadAsStringAsync());
 
                     latitude = lat;
                     longitude = lng;
-                    timezone = myDeserializedClass.rawOffset + myDeserializedClass.dstOffset;
-                    timezonename = myDeserializedClass.timeZoneId;
+                    timezone = tzInfo.rawOffset + tzInfo.dstOffset;
+                    timezonename = tzInfo.timeZoneId;
 
                     latitudeHome = lat;
                     longitudeHome = lng;
