@@ -22,7 +22,7 @@ namespace Lanmetix.Droid
         CalServiceBinder binder;
 
         public static int ONE_MONTH = 30;
-        public static int THREE_MONTH = 180;
+        public static int SIX_MONTH = 180;
 
         LanmetixDataLib.Data.CalDayDatabase CalDBObj;
         UserSettingDatabase userSettingsDB;

@@ -122,7 +122,7 @@ namespace Lanmetix.Droid
             userSettings = CheckIfRecordPresnt(userSettingsDB);
 
             DateTime olddt = new DateTime(today.Year, today.Month, today.Day);
-            List<FestivalDay> festivalDays = CalDBObj.GetFestivalByTime(olddt, olddt.AddDays(180), new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, olddt), userSettings.Latitude, userSettings.Longitude).ToList();
+            List<FestivalDay> festivalDays = CalDBObj.GetFestivalByTime(olddt, olddt.AddDays(FestivalServices.SIX_MONTH), new TimeZoneOffset().GetTimeZoneOffSet(userSettings.TzName, olddt), userSettings.Latitude, userSettings.Longitude).ToList();
             
             List<FestivalCardValues> cardValues = new List<FestivalCardValues>();
 

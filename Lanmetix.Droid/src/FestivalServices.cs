@@ -20,7 +20,7 @@ namespace Lanmetix.Droid
     [IntentFilter(new String[] { "com.valtetix.FestivalService" })]
     public class FestivalServices : Service
     {
-        public static int THREE_MONTH = 180;
+        public static int SIX_MONTH = 180;
         CalDayDatabase CalDBObj;
         UserSettingDatabase userSettingsDB;
         UserSettings userSettings;
@@ -107,7 +107,7 @@ namespace Lanmetix.Droid
                 DateTime dtd = DateTime.Now.Date;
                 DateTime dtt = new DateTime(dtd.Year, dtd.Month, dtd.Day);
                 dtt = dtt.AddDays(-5);
-                for (int i = 0; i < FestivalServices.THREE_MONTH; i++)
+                for (int i = 0; i < FestivalServices.SIX_MONTH; i++)
                 {
                     DateTime i_date1 = dtt.AddDays(i);
                     if (IsRecordMissing(i_date1) == true)
